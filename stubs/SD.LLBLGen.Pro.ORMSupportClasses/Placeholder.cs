@@ -1,0 +1,1 @@
+namespace SD.LLBLGen.Pro.ORMSupportClasses { }
