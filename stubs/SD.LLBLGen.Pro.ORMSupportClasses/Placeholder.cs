@@ -1,1 +1,0 @@
-namespace SD.LLBLGen.Pro.ORMSupportClasses { }
