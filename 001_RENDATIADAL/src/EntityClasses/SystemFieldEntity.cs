@@ -17,7 +17,6 @@ namespace RENDATIA.DAL.EntityClasses
 	using RENDATIA.DAL.RelationClasses;
 	using RENDATIA.DAL.FactoryClasses;
 	using RENDATIA.DAL.HelperClasses;
-	using RENDATIA.DAL.CollectionClasses;
 
 
 	/// <summary>Entity class which represents the entity 'SystemField'.<br/><br/></summary>

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Runtime.Serialization;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using RENDATIA.DAL;
-using RENDATIA.DAL.CollectionClasses;
 using RENDATIA.DAL.FactoryClasses;
 using RENDATIA.DAL.RelationClasses;
 	

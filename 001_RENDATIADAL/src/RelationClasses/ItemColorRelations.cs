@@ -4,7 +4,6 @@ using RENDATIA.DAL;
 using RENDATIA.DAL.EntityClasses;
 using RENDATIA.DAL.FactoryClasses;
 using RENDATIA.DAL.HelperClasses;
-using RENDATIA.DAL.CollectionClasses;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace RENDATIA.DAL.RelationClasses
