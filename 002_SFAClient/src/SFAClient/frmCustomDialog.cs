@@ -2,8 +2,6 @@ using System.ComponentModel;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using System.Windows.Forms;
-using System.Data.SqlServerCe;
-using Telerik.WinControls.UI.Docking;
 using RENDATIA.DAL;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
