@@ -57,6 +57,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return _connection;
 		}
 
+		public void OpenConnection()
+		{
+			GetConnection();
+		}
+
 		public void CloseConnection()
 		{
 			if(_connection != null)

@@ -113,6 +113,28 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			EntityField2 toReturn = (EntityField2)MemberwiseClone();
 			return toReturn;
 		}
+
+		/// <summary>A filter on the field being equal to the value.</summary>
+		public static FieldCompareValuePredicate operator ==(EntityField2 field, object value)
+		{
+			return new FieldCompareValuePredicate(field, null, ComparisonOperator.Equal, value);
+		}
+
+		/// <summary>A filter on the field being other than the value.</summary>
+		public static FieldCompareValuePredicate operator !=(EntityField2 field, object value)
+		{
+			return new FieldCompareValuePredicate(field, null, ComparisonOperator.NotEqual, value);
+		}
+
+		public override bool Equals(object obj)
+		{
+			return ReferenceEquals(this, obj);
+		}
+
+		public override int GetHashCode()
+		{
+			return base.GetHashCode();
+		}
 	}
 
 	/// <summary>The fields of one entity, or of a projection.</summary>
@@ -199,6 +221,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public interface IFieldInfoProvider
 	{
 		IFieldInfo GetFieldInfo(string elementName, int fieldIndex);
+		IFieldInfo GetFieldInfo(string elementName, string elementFieldName);
 		IEntityFields2 GetEntityFields(IInheritanceInfoProvider inheritanceInfoProvider, string elementName);
 		IEntityFieldCore[] GetEntityFieldsArray(string elementName);
 	}
@@ -236,6 +259,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public IFieldInfo GetFieldInfo(string elementName, int fieldIndex)
 		{
 			return _infosPerElement[elementName][fieldIndex];
+		}
+
+		public IFieldInfo GetFieldInfo(string elementName, string elementFieldName)
+		{
+			return _infosPerElement[elementName].Find(info => info.Name == elementFieldName);
 		}
 
 		public IEntityFields2 GetEntityFields(IInheritanceInfoProvider inheritanceInfoProvider, string elementName)

@@ -28,6 +28,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		IInheritanceInfo InheritanceInfoPkSideEntity { get; set; }
 		IInheritanceInfo InheritanceInfoFkSideEntity { get; set; }
 		void AddEntityFieldPair(IEntityFieldCore primaryKeyField, IEntityFieldCore foreignKeyField);
+		void AddEntityFieldPair<TField>(TField primaryKeyField, TField foreignKeyField) where TField : IEntityFieldCore;
 		IEntityFieldCore GetPKEntityFieldCore(int index);
 		IEntityFieldCore GetFKEntityFieldCore(int index);
 		void SetAliases(string aliasStartEntity, string aliasEndEntity);
@@ -63,6 +64,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			_pkFields.Add(primaryKeyField);
 			_fkFields.Add(foreignKeyField);
+		}
+
+		public void AddEntityFieldPair<TField>(TField primaryKeyField, TField foreignKeyField) where TField : IEntityFieldCore
+		{
+			AddEntityFieldPair((IEntityFieldCore)primaryKeyField, (IEntityFieldCore)foreignKeyField);
 		}
 
 		public IEntityFieldCore GetPKEntityFieldCore(int index)

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 using SD.LLBLGen.Pro.LinqSupportClasses;
+using RENDATIA.DAL.HelperClasses;
 
 namespace RENDATIA.DAL.RelationClasses
 {

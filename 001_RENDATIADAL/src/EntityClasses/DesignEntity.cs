@@ -1,0 +1,827 @@
+using System;
+using System.ComponentModel;
+using System.Collections.Generic;
+using System.Collections;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using SD.LLBLGen.Pro.ORMSupportClasses;
+using RENDATIA.DAL.HelperClasses;
+using RENDATIA.DAL;
+using RENDATIA.DAL.FactoryClasses;
+using RENDATIA.DAL.RelationClasses;
+
+namespace RENDATIA.DAL.EntityClasses
+{
+	/// <summary>
+	/// Entity class which represents the entity 'Design'.<br/><br/>
+	/// </summary>
+	[Serializable]
+	public class DesignEntity : CommonEntityBase, ISerializable
+	{
+		#region Statics
+
+		private static Dictionary<string, string> _customProperties;
+		private static Dictionary<string, Dictionary<string, string>> _fieldsCustomProperties;
+
+		#region Class Constructor
+
+		/// <summary> Static CTor for setting up custom property hashtables. Is executed before the first instance of this entity class or derived classes is constructed. </summary>
+		static DesignEntity()
+		{
+			SetupCustomPropertyHashtables();
+		}
+		#endregion
+
+
+		/// <summary>Returns the relations of this entity and the passed in field name. The returned RelationCollection contains 1:1 relations only, which means
+		/// that if this entity has an m:1 between it and a related entity, the relation isn't returned by this method.</summary>
+		/// <param name="fieldName">Name of field to get the relation for. Can't be null or empty</param>
+		/// <returns>RelationCollection with relations for the property / field specified.</returns>
+		public override RelationCollection GetRelationsForFieldOfType(string fieldName)
+		{
+			return DesignEntity.GetRelationsForField(fieldName);
+		}
+		
+		
+		/// <summary>Returns the relations of this entity and the passed in fieldname. Static version of GetRelationsForField. </summary>
+		/// <param name="fieldName">The fieldname</param>
+		/// <returns>the relations for the passed in fieldname</returns>
+		public static RelationCollection GetRelationsForField(string fieldName)
+		{
+			RelationCollection toReturn = new RelationCollection();
+			switch (fieldName)
+			{
+				case "Company":
+					toReturn.Add(Relations.CompanyEntityUsingCompanyId);
+					break;
+				case "DesignAttachment":
+					toReturn.Add(Relations.DesignAttachmentEntityUsingDesignCodeCompanyId);
+					break;
+				case "DesignImage":
+					toReturn.Add(Relations.DesignImageEntityUsingDesignCodeCompanyId);
+					break;
+				case "OrderDesign":
+					toReturn.Add(Relations.OrderDesignEntityUsingDesignCodeCompanyId);
+					break;
+				case "TempOrderDesign":
+					toReturn.Add(Relations.TempOrderDesignEntityUsingDesignCodeCompanyId);
+					break;
+				default:
+					break;
+			}
+			return toReturn;
+		}
+#if !CF
+		/// <summary>
+		/// Checks if the relation mapped by the property with the name specified is a one way relation. If the passed in name is null, string.empty or isn't a valid property name,
+		/// false is returned.
+		/// </summary>
+		/// <param name="propertyName">Name of the property.</param>
+		/// <returns>true if the relation is a one way relation, false otherwise</returns>
+		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1502:AvoidExcessiveComplexity", Justification="Generated code.")]
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected override bool CheckOneWayRelations(string propertyName)
+		{
+			int numberOfOneWayRelations = 0;
+			switch(propertyName)
+			{
+				default:
+					break;
+			}
+			return (numberOfOneWayRelations>0) || base.CheckOneWayRelations(propertyName);
+		}
+#endif
+		
+		/// <summary>Creates entity fields object for this entity. Used in constructor to setup this entity in a polymorphic scenario.</summary>
+		protected virtual IEntityFields2 CreateFields()
+		{
+			return EntityFieldsFactory.CreateEntityFieldsObject(RENDATIA.DAL.EntityType.DesignEntity);
+		}
+
+		
+
+		#endregion
+
+		#region Class Member Declarations
+		private EntityCollection<DesignAttachmentEntity> _designAttachment;
+		private EntityCollection<DesignImageEntity> _designImage;
+		private EntityCollection<OrderDesignEntity> _orderDesign;
+		private EntityCollection<TempOrderDesignEntity> _tempOrderDesign;
+		private CompanyEntity _company;
+		#endregion
+
+		#region Constructors
+
+		/// <summary> CTor</summary>
+		public DesignEntity():base("DesignEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <remarks>For framework usage.</remarks>
+		/// <param name="fields">Fields object to set as the fields for this entity.</param>
+		public DesignEntity(IEntityFields2 fields):base("DesignEntity")
+		{
+			InitClassEmpty(null, fields);
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="validator">The custom validator object for this DesignEntity</param>
+		public DesignEntity(IValidator validator):base("DesignEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="designCode">PK value for Design which data should be fetched into this Design object</param>
+		/// <param name="companyId">PK value for Design which data should be fetched into this Design object</param>
+		/// <remarks>The entity is not fetched by this constructor. Use a DataAccessAdapter for that.</remarks>
+		public DesignEntity(System.String designCode, System.Int32 companyId):base("DesignEntity")
+		{
+			InitClassEmpty(null, CreateFields());
+			this.DesignCode = designCode;
+			this.CompanyId = companyId;
+		}
+
+		/// <summary> CTor</summary>
+		/// <param name="designCode">PK value for Design which data should be fetched into this Design object</param>
+		/// <param name="companyId">PK value for Design which data should be fetched into this Design object</param>
+		/// <param name="validator">The custom validator object for this DesignEntity</param>
+		/// <remarks>The entity is not fetched by this constructor. Use a DataAccessAdapter for that.</remarks>
+		public DesignEntity(System.String designCode, System.Int32 companyId, IValidator validator):base("DesignEntity")
+		{
+			InitClassEmpty(validator, CreateFields());
+			this.DesignCode = designCode;
+			this.CompanyId = companyId;
+		}
+
+		/// <summary> Protected CTor for deserialization</summary>
+		/// <param name="info"></param>
+		/// <param name="context"></param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected DesignEntity(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+			if(SerializationHelper.Optimization != SerializationOptimization.Fast) 
+			{
+				_designAttachment = (EntityCollection<DesignAttachmentEntity>)info.GetValue("_designAttachment", typeof(EntityCollection<DesignAttachmentEntity>));
+				_designImage = (EntityCollection<DesignImageEntity>)info.GetValue("_designImage", typeof(EntityCollection<DesignImageEntity>));
+				_orderDesign = (EntityCollection<OrderDesignEntity>)info.GetValue("_orderDesign", typeof(EntityCollection<OrderDesignEntity>));
+				_tempOrderDesign = (EntityCollection<TempOrderDesignEntity>)info.GetValue("_tempOrderDesign", typeof(EntityCollection<TempOrderDesignEntity>));
+				_company = (CompanyEntity)info.GetValue("_company", typeof(CompanyEntity));
+				if(_company!=null)
+				{
+					_company.AfterSave+=new EventHandler(OnEntityAfterSave);
+				}
+				base.FixupDeserialization(FieldInfoProviderSingleton.GetInstance());
+			}
+		}
+
+		#endregion
+
+		/// <summary>ISerializable member. Does custom serialization so event handlers do not get serialized. Serializes members of this entity class and uses the base class' implementation to serialize the rest.</summary>
+		/// <param name="info">The info.</param>
+		/// <param name="context">The context.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void GetObjectData(SerializationInfo info, StreamingContext context)
+		{
+			if(SerializationHelper.Optimization != SerializationOptimization.Fast) 
+			{
+				info.AddValue("_designAttachment", ((_designAttachment!=null) && (_designAttachment.Count>0) && !this.MarkedForDeletion)?_designAttachment:null);
+				info.AddValue("_designImage", ((_designImage!=null) && (_designImage.Count>0) && !this.MarkedForDeletion)?_designImage:null);
+				info.AddValue("_orderDesign", ((_orderDesign!=null) && (_orderDesign.Count>0) && !this.MarkedForDeletion)?_orderDesign:null);
+				info.AddValue("_tempOrderDesign", ((_tempOrderDesign!=null) && (_tempOrderDesign.Count>0) && !this.MarkedForDeletion)?_tempOrderDesign:null);
+				info.AddValue("_company", (!this.MarkedForDeletion?_company:null));
+			}
+			base.GetObjectData(info, context);
+		}
+
+		/// <summary> Sets the related entity property to the entity specified. If the property is a collection, it will add the entity specified to that collection.</summary>
+		/// <param name="propertyName">Name of the property.</param>
+		/// <param name="entity">Entity to set as an related entity</param>
+		/// <remarks>Used by prefetch path logic.</remarks>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntityProperty(string propertyName, IEntity2 entity)
+		{
+			switch(propertyName)
+			{
+				case "Company":
+					this.Company = (CompanyEntity)entity;
+					break;
+				case "DesignAttachment":
+					this.DesignAttachment.Add((DesignAttachmentEntity)entity);
+					break;
+				case "DesignImage":
+					this.DesignImage.Add((DesignImageEntity)entity);
+					break;
+				case "OrderDesign":
+					this.OrderDesign.Add((OrderDesignEntity)entity);
+					break;
+				case "TempOrderDesign":
+					this.TempOrderDesign.Add((TempOrderDesignEntity)entity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Sets the internal parameter related to the fieldname passed to the instance relatedEntity. </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void SetRelatedEntity(IEntity2 relatedEntity, string fieldName)
+		{
+			switch(fieldName)
+			{
+				case "Company":
+					SetupSyncCompany(relatedEntity);
+					break;
+				case "DesignAttachment":
+					this.DesignAttachment.Add((DesignAttachmentEntity)relatedEntity);
+					break;
+				case "DesignImage":
+					this.DesignImage.Add((DesignImageEntity)relatedEntity);
+					break;
+				case "OrderDesign":
+					this.OrderDesign.Add((OrderDesignEntity)relatedEntity);
+					break;
+				case "TempOrderDesign":
+					this.TempOrderDesign.Add((TempOrderDesignEntity)relatedEntity);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> Unsets the internal parameter related to the fieldname passed to the instance relatedEntity. Reverses the actions taken by SetRelatedEntity() </summary>
+		/// <param name="relatedEntity">Instance to unset as the related entity of type entityType</param>
+		/// <param name="fieldName">Name of field mapped onto the relation which resolves in the instance relatedEntity</param>
+		/// <param name="signalRelatedEntityManyToOne">if set to true it will notify the manytoone side, if applicable.</param>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public override void UnsetRelatedEntity(IEntity2 relatedEntity, string fieldName, bool signalRelatedEntityManyToOne)
+		{
+			switch(fieldName)
+			{
+				case "Company":
+					DesetupSyncCompany(false, true);
+					break;
+				case "DesignAttachment":
+					base.PerformRelatedEntityRemoval(this.DesignAttachment, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "DesignImage":
+					base.PerformRelatedEntityRemoval(this.DesignImage, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "OrderDesign":
+					base.PerformRelatedEntityRemoval(this.OrderDesign, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				case "TempOrderDesign":
+					base.PerformRelatedEntityRemoval(this.TempOrderDesign, relatedEntity, signalRelatedEntityManyToOne);
+					break;
+				default:
+					break;
+			}
+		}
+
+		/// <summary> The relations object holding all relations of this entity with other entity classes.</summary>
+		public static DesignRelations Relations { get { return new DesignRelations(); } }
+
+		/// <summary> The custom properties for this entity type.</summary>
+		public static Dictionary<string, string> CustomProperties {  get { return _customProperties;}  }
+
+		/// <summary> The custom properties for the fields of this entity type. The returned Hashtable contains per fieldname a hashtable of name-value pairs. </summary>
+		public static Dictionary<string, Dictionary<string, string>> FieldsCustomProperties { get { return _fieldsCustomProperties;} }
+
+		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
+		/// </summary>
+		public static IPrefetchPathElement2 PrefetchPathDesignAttachment { get { return new PrefetchPathElement2(new EntityCollection<DesignAttachmentEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(DesignAttachmentEntityFactory))),	(IEntityRelation)GetRelationsForField("DesignAttachment")[0], (int)RENDATIA.DAL.EntityType.DesignEntity, (int)RENDATIA.DAL.EntityType.DesignAttachmentEntity, 0, null, null, null, null, "DesignAttachment", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}}
+
+		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
+		/// </summary>
+		public static IPrefetchPathElement2 PrefetchPathDesignImage { get { return new PrefetchPathElement2(new EntityCollection<DesignImageEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(DesignImageEntityFactory))),	(IEntityRelation)GetRelationsForField("DesignImage")[0], (int)RENDATIA.DAL.EntityType.DesignEntity, (int)RENDATIA.DAL.EntityType.DesignImageEntity, 0, null, null, null, null, "DesignImage", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}}
+
+		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
+		/// </summary>
+		public static IPrefetchPathElement2 PrefetchPathOrderDesign { get { return new PrefetchPathElement2(new EntityCollection<OrderDesignEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(OrderDesignEntityFactory))),	(IEntityRelation)GetRelationsForField("OrderDesign")[0], (int)RENDATIA.DAL.EntityType.DesignEntity, (int)RENDATIA.DAL.EntityType.OrderDesignEntity, 0, null, null, null, null, "OrderDesign", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}}
+
+		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
+		/// </summary>
+		public static IPrefetchPathElement2 PrefetchPathTempOrderDesign { get { return new PrefetchPathElement2(new EntityCollection<TempOrderDesignEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(TempOrderDesignEntityFactory))),	(IEntityRelation)GetRelationsForField("TempOrderDesign")[0], (int)RENDATIA.DAL.EntityType.DesignEntity, (int)RENDATIA.DAL.EntityType.TempOrderDesignEntity, 0, null, null, null, null, "TempOrderDesign", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}}
+
+		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
+		/// </summary>
+		public static IPrefetchPathElement2 PrefetchPathCompany { get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(CompanyEntityFactory))), (IEntityRelation)GetRelationsForField("Company")[0], (int)RENDATIA.DAL.EntityType.DesignEntity, (int)RENDATIA.DAL.EntityType.CompanyEntity, 0, null, null, null, null, "Company", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
+
+		#region Custom Property Hashtable Setup
+		/// <summary> Initializes the hashtables for the entity type and entity field custom properties. </summary>
+		private static void SetupCustomPropertyHashtables()
+		{
+			_customProperties = new Dictionary<string, string>();
+			_fieldsCustomProperties = new Dictionary<string, Dictionary<string, string>>();
+			Dictionary<string, string> fieldHashtable = null;
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("DesignCode", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("CompanyId", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("DesignDescription", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("RunCharge", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("DesignNotes", fieldHashtable);
+		}
+		#endregion
+
+		/// <summary>
+		/// Removes the sync logic for member _company
+		/// </summary>
+		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
+		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
+		private void DesetupSyncCompany(bool signalRelatedEntity, bool resetFKFields)
+		{
+			PerformDesetupSyncRelatedEntity( _company, new PropertyChangedEventHandler( OnCompanyPropertyChanged ), "Company", DesignEntity.Relations.CompanyEntityUsingCompanyId, true, signalRelatedEntity, "Design", resetFKFields, new int[] { (int)DesignFieldIndex.CompanyId } );
+			_company = null;
+		}
+
+		/// <summary> setups the sync logic for member _company </summary>
+		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
+		private void SetupSyncCompany(IEntity2 relatedEntity)
+		{
+			if(_company!=relatedEntity)
+			{		
+				DesetupSyncCompany(true, true);
+				_company = (CompanyEntity)relatedEntity;
+				PerformSetupSyncRelatedEntity( _company, new PropertyChangedEventHandler( OnCompanyPropertyChanged ), "Company", DesignEntity.Relations.CompanyEntityUsingCompanyId, true, new string[] {  } );
+			}
+		}
+
+		/// <summary> Handles property changed events of related entities</summary>
+		/// <param name="sender">Object sending the event</param>
+		/// <param name="e">Event arguments sent with the event</param>
+		private void OnCompanyPropertyChanged( object sender, PropertyChangedEventArgs e )
+		{
+			switch(e.PropertyName)
+			{
+				default:
+					break;
+			}
+		}
+		
+		/// <summary>
+		/// Initializes the class members
+		/// </summary>
+		protected virtual void InitClassMembers()
+		{
+			_designAttachment = null;
+			_designImage = null;
+			_orderDesign = null;
+			_tempOrderDesign = null;
+			_company = null;
+			PerformDependencyInjection();
+
+			OnInitClassMembersComplete();
+		}
+		
+		/// <summary> Initializes the class with empty data, as if it is a new Entity.</summary>
+		/// <param name="validator">The validator object for this DesignEntity</param>
+		/// <param name="fields">Fields of this entity</param>
+
+		protected virtual void InitClassEmpty(IValidator validator, IEntityFields2 fields)
+		{
+			OnInitializing();
+			Fields = fields;
+			IsNew = true;
+			Validator = validator;
+
+			// initialize members
+			InitClassMembers();
+
+			OnInitialized();
+		}
+
+		#region Custom Entity Code
+
+		// __LLBLGENPRO_USER_CODE_REGION_START CustomEntityCode
+
+		// __LLBLGENPRO_USER_CODE_REGION_END
+		#endregion
+
+		#region Included code
+
+		#endregion
+
+		[XmlIgnore]
+		[Browsable(false)]
+		public override Dictionary<string, string> CustomPropertiesOfType
+		{
+			get { return DesignEntity.CustomProperties; }
+		}
+
+		/// <summary>Gets the custom properties hashtable per fieldname for this entity type, which contains the custom properties for the fields mapped onto this type. Mainly
+		/// used by library internals.</summary>
+		[Browsable(false), XmlIgnore]
+		public override Dictionary<string, Dictionary<string, string>> FieldsCustomPropertiesOfType
+		{
+			get { return DesignEntity.FieldsCustomProperties; }
+		}
+
+		/// <summary> Gets or sets the DesignCode field. </summary>
+		/// <remarks>Mapped on  table field: "Design"."DesignCode".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 15.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, true, false</remarks>
+		public virtual System.String DesignCode
+		{
+			get { return (System.String)GetValue((int)DesignFieldIndex.DesignCode, true); }
+			set { SetValue((int)DesignFieldIndex.DesignCode, value); }
+		}
+		/// <summary> Gets or sets the CompanyId field. </summary>
+		/// <remarks>Mapped on  table field: "Design"."CompanyId".<br/>Table field type characteristics (type, precision, scale, length): Int, 10, 0, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, true, false</remarks>
+		public virtual System.Int32 CompanyId
+		{
+			get { return (System.Int32)GetValue((int)DesignFieldIndex.CompanyId, true); }
+			set { SetValue((int)DesignFieldIndex.CompanyId, value); }
+		}
+		/// <summary> Gets or sets the DesignDescription field. </summary>
+		/// <remarks>Mapped on  table field: "Design"."DesignDescription".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 50.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.String DesignDescription
+		{
+			get { return (System.String)GetValue((int)DesignFieldIndex.DesignDescription, true); }
+			set { SetValue((int)DesignFieldIndex.DesignDescription, value); }
+		}
+		/// <summary> Gets or sets the RunCharge field. </summary>
+		/// <remarks>Mapped on  table field: "Design"."RunCharge".<br/>Table field type characteristics (type, precision, scale, length): Decimal, 16, 2, 0.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.Decimal RunCharge
+		{
+			get { return (System.Decimal)GetValue((int)DesignFieldIndex.RunCharge, true); }
+			set { SetValue((int)DesignFieldIndex.RunCharge, value); }
+		}
+		/// <summary> Gets or sets the DesignNotes field. </summary>
+		/// <remarks>Mapped on  table field: "Design"."DesignNotes".<br/>Table field type characteristics (type, precision, scale, length): NVarChar, 0, 0, 4000.<br/>Table field behavior characteristics (is nullable, is PK, is identity): false, false, false</remarks>
+		public virtual System.String DesignNotes
+		{
+			get { return (System.String)GetValue((int)DesignFieldIndex.DesignNotes, true); }
+			set { SetValue((int)DesignFieldIndex.DesignNotes, value); }
+		}
+
+		/// <summary> Gets the related entity collection for relation 'DesignAttachment'.</summary>
+		[TypeContainedAttribute(typeof(DesignAttachmentEntity))]
+		public virtual EntityCollection<DesignAttachmentEntity> DesignAttachment
+		{
+			get
+			{
+				if(_designAttachment==null)
+				{
+					_designAttachment = new EntityCollection<DesignAttachmentEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DesignAttachmentEntityFactory)));
+					_designAttachment.SetContainingEntityInfo(this, "Design");
+				}
+				return _designAttachment;
+			}
+		}
+		/// <summary> Gets the related entity collection for relation 'DesignImage'.</summary>
+		[TypeContainedAttribute(typeof(DesignImageEntity))]
+		public virtual EntityCollection<DesignImageEntity> DesignImage
+		{
+			get
+			{
+				if(_designImage==null)
+				{
+					_designImage = new EntityCollection<DesignImageEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DesignImageEntityFactory)));
+					_designImage.SetContainingEntityInfo(this, "Design");
+				}
+				return _designImage;
+			}
+		}
+		/// <summary> Gets the related entity collection for relation 'OrderDesign'.</summary>
+		[TypeContainedAttribute(typeof(OrderDesignEntity))]
+		public virtual EntityCollection<OrderDesignEntity> OrderDesign
+		{
+			get
+			{
+				if(_orderDesign==null)
+				{
+					_orderDesign = new EntityCollection<OrderDesignEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OrderDesignEntityFactory)));
+					_orderDesign.SetContainingEntityInfo(this, "Design");
+				}
+				return _orderDesign;
+			}
+		}
+		/// <summary> Gets the related entity collection for relation 'TempOrderDesign'.</summary>
+		[TypeContainedAttribute(typeof(TempOrderDesignEntity))]
+		public virtual EntityCollection<TempOrderDesignEntity> TempOrderDesign
+		{
+			get
+			{
+				if(_tempOrderDesign==null)
+				{
+					_tempOrderDesign = new EntityCollection<TempOrderDesignEntity>(EntityFactoryCache2.GetEntityFactory(typeof(TempOrderDesignEntityFactory)));
+					_tempOrderDesign.SetContainingEntityInfo(this, "Design");
+				}
+				return _tempOrderDesign;
+			}
+		}
+
+		/// <summary> Gets / sets related entity of type 'CompanyEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned..<br/><br/></summary>
+		[Browsable(false)]
+		public virtual CompanyEntity Company
+		{
+			get
+			{
+				return _company;
+			}
+			set
+			{
+				if(IsDeserializing)
+				{
+					SetupSyncCompany(value);
+				}
+				else
+				{
+					if(value==null)
+					{
+						if(_company != null)
+						{
+							_company.UnsetRelatedEntity(this, "Design");
+						}
+					}
+					else
+					{
+						if(_company != value)
+						{
+							((IEntity2)value).SetRelatedEntity(this, "Design");
+						}
+					}
+				}
+			}
+		}
+		/// <summary>Returns the inheritance hierarchy type of this entity.</summary>
+		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType { get { return InheritanceHierarchyType.None;}}
+		
+		protected override bool LLBLGenProIsSubType { get { return false;} }
+		
+		/// <summary>Returns the EntityType of the Entity as a short. This property is only used for exposure through Linq queries. Actual Entity Type instance
+		/// resides on the 'real' entity which is bound to the actual tables in the database.</summary>
+		[Browsable(false), XmlIgnore]
+		public override int LLBLGenProEntityTypeValue { get { return (int)RENDATIA.DAL.EntityType.DesignEntity; } }
+		
+		
+		/// <summary>Checks if the passed in original value of the field of type DesignFieldIndex is NULL</summary>
+		public bool TestOriginalFieldValueForNull(DesignFieldIndex fieldIndex)
+		{
+			return Fields[(int)fieldIndex].IsNull;
+		}
+		/// <summary>Checks if the passed in current value of the field of type DesignFieldIndex is NULL</summary>
+		public bool TestCurrentFieldValueForNull(DesignFieldIndex fieldIndex)
+		{
+			return CheckIfCurrentFieldValueIsNull((int)fieldIndex);
+		}
+
+		#region Custom Entity Methods
+
+		// __LLBLGENPRO_USER_CODE_REGION_START CustomEntityMethods
+
+		// __LLBLGENPRO_USER_CODE_REGION_END 
+		#endregion
+
+		#region IMemberEntitiesCollectionCreator Members
+
+		/// <summary>Returns a list of all relations the type of this entity instance has with other entity types. (e.g. OrderEntity returns info for
+		/// OrderDetailEntity, CustomerEntity, EmployeeEntity, etc. but not for derived types like SalesOrderEntity ).</summary>
+		/// <returns>List with IEntityRelation objects</returns>
+		public override List<IEntityRelation> GetAllRelations()
+		{
+			return new DesignRelations().GetAllRelations();
+		}
+		
+		/// <summary>Gets / instantiates if necessary the 1:n related DesignAttachmentEntity in a PredicateExpression. Used by prefetch path logic.</summary>
+		public virtual IRelationPredicateBucket GetRelationInfoDesignAttachment()
+		{
+			IRelationPredicateBucket bucket = new RelationPredicateBucket();
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.DesignAttachmentFields.DesignCode, null, ComparisonOperator.Equal, this.DesignCode));
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.DesignAttachmentFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
+			return bucket;
+		}
+		
+		/// <summary>Gets / instantiates if necessary the 1:n related DesignImageEntity in a PredicateExpression. Used by prefetch path logic.</summary>
+		public virtual IRelationPredicateBucket GetRelationInfoDesignImage()
+		{
+			IRelationPredicateBucket bucket = new RelationPredicateBucket();
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.DesignImageFields.DesignCode, null, ComparisonOperator.Equal, this.DesignCode));
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.DesignImageFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
+			return bucket;
+		}
+		
+		/// <summary>Gets / instantiates if necessary the 1:n related OrderDesignEntity in a PredicateExpression. Used by prefetch path logic.</summary>
+		public virtual IRelationPredicateBucket GetRelationInfoOrderDesign()
+		{
+			IRelationPredicateBucket bucket = new RelationPredicateBucket();
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.OrderDesignFields.DesignCode, null, ComparisonOperator.Equal, this.DesignCode));
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.OrderDesignFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
+			return bucket;
+		}
+		
+		/// <summary>Gets / instantiates if necessary the 1:n related TempOrderDesignEntity in a PredicateExpression. Used by prefetch path logic.</summary>
+		public virtual IRelationPredicateBucket GetRelationInfoTempOrderDesign()
+		{
+			IRelationPredicateBucket bucket = new RelationPredicateBucket();
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.TempOrderDesignFields.DesignCode, null, ComparisonOperator.Equal, this.DesignCode));
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.TempOrderDesignFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
+			return bucket;
+		}
+
+		/// <summary>Gets / instantiates if necessary the m:1 related CompanyEntity in a PredicateExpression. Used by prefetch path logic.</summary>
+		public virtual IRelationPredicateBucket GetRelationInfoCompany()
+		{
+			IRelationPredicateBucket bucket = new RelationPredicateBucket();
+			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.CompanyFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
+			return bucket;
+		}
+		
+
+		/// <summary>Performs the desync setup of the currently set references to related entities in the field lists. (e.g. EmployeeEntity.ReportsToEmployee, when the contents
+		/// of EmployeeEntity.ReportsTo has changed (itself or a sub property), a call to this method is made to re-write that the changed entity is now related
+		/// with EmployeeEntity.ReportsToEmployee. </summary>
+		protected override void PerformDesyncSetupFKFieldChange(int fieldIndex)
+		{
+			switch((DesignFieldIndex)fieldIndex)
+			{
+				case DesignFieldIndex.CompanyId:
+					DesetupSyncCompany(true, false);
+					break;
+				default:
+					base.PerformDesyncSetupFKFieldChange(fieldIndex);
+					break;
+			}
+		}
+		
+		/// <summary> Gets the inheritance info provider instance of the project this entity instance is located in. </summary>
+		/// <returns>Inheritance info provider if available for the project this entity is in, or null if not available.</returns>
+		protected override IInheritanceInfoProvider GetInheritanceInfoProvider()
+		{
+			return RENDATIA.DAL.HelperClasses.InheritanceInfoProviderSingleton.GetInstance();
+		}
+
+		/// <summary>Creates the default type value provider for this entity type instance.</summary>
+		/// <returns>A new default type value provider instance</returns>
+		protected override ITypeDefaultValue CreateTypeDefaultValueProvider()
+		{
+			return new TypeDefaultValue();
+		}
+		
+		/// <summary>Creates the entity factory for this type</summary>
+		/// <returns>A new IEntityFactory2 instance.</returns>
+		protected override IEntityFactory2 CreateEntityFactory()
+		{
+			return EntityFactoryCache2.GetEntityFactory(typeof(DesignEntityFactory));
+		}
+
+		/// <summary>Gets a list of all entity collections stored as member variables in this instance. Overrides base method to add member variables of this class.</summary>
+		/// <param name="collectionsQueue">Queue to enqueue the collections onto.</param>
+		protected override void AddToMemberEntityCollectionsQueue(Queue<IEntityCollection2> collectionsQueue)
+		{
+			base.AddToMemberEntityCollectionsQueue(collectionsQueue);
+			collectionsQueue.Enqueue(_designAttachment);
+			collectionsQueue.Enqueue(_designImage);
+			collectionsQueue.Enqueue(_orderDesign);
+			collectionsQueue.Enqueue(_tempOrderDesign);
+		}
+
+		/// <summary>Gets the member collections queue from the queue (base first)</summary>
+		/// <param name="collectionsQueue">The collections queue.</param>
+		protected override void GetFromMemberEntityCollectionsQueue(Queue<IEntityCollection2> collectionsQueue)
+		{
+			base.GetFromMemberEntityCollectionsQueue(collectionsQueue);
+			_designAttachment = (EntityCollection<DesignAttachmentEntity>) collectionsQueue.Dequeue();
+			_designImage = (EntityCollection<DesignImageEntity>) collectionsQueue.Dequeue();
+			_orderDesign = (EntityCollection<OrderDesignEntity>) collectionsQueue.Dequeue();
+			_tempOrderDesign = (EntityCollection<TempOrderDesignEntity>) collectionsQueue.Dequeue();
+		}
+
+		/// <summary>Gets the dependent related entities which depend on this entity to be saved first. (e.g. if Contains relation with other entity, the other
+		/// entity is included)</summary>
+		/// <returns>List with IEntity
+		/// objects which depend on this entity save action to be completed.
+		/// </returns>
+		public override List<IEntity2> GetDependingRelatedEntities()
+		{
+			List<IEntity2> toReturn = new List<IEntity2>();
+			return toReturn;
+		}
+
+		/// <summary>Gets the depending related entities, that is which have to be saved after this entity. (e.g. if this entity has a Contains relation with another entity, the other
+		/// entity is included)</summary>
+		/// <returns>List with IEntity objects which depend on the save action of this entity to be completed.</returns>
+		public override List<IEntity2> GetDependentRelatedEntities()
+		{
+			List<IEntity2> toReturn = new List<IEntity2>();
+		
+			if(_company!=null)
+			{
+				toReturn.Add(_company);
+			}
+			return toReturn;
+		}
+
+		/// <summary>Retrieves all related entities having a foreign key relation with this entity, which means all entities of which this entity is a PK or FK field part.</summary>
+		/// <returns>Collections with all referencing entities.</returns>
+		public override List<IEntityCollection2> GetMemberEntityCollections()
+		{
+			List<IEntityCollection2> toReturn = new List<IEntityCollection2>();
+			toReturn.Add(DesignAttachment);
+			toReturn.Add(DesignImage);
+			toReturn.Add(OrderDesign);
+			toReturn.Add(TempOrderDesign);
+			return toReturn;
+		}
+
+		/// <summary>Gets a value indicating whether this entity has a non-default value on one or more of the relations it supports.</summary>
+		/// <returns>true if there is at least one relation with a non-default value, false otherwise.</returns>
+		protected override bool HasPopulatedMemberEntityCollections()
+		{
+			if((_designAttachment!=null))
+			{
+				return true;
+			}
+			if((_designImage!=null))
+			{
+				return true;
+			}
+			if((_orderDesign!=null))
+			{
+				return true;
+			}
+			if((_tempOrderDesign!=null))
+			{
+				return true;
+			}
+			return base.HasPopulatedMemberEntityCollections();
+		}
+
+		/// <summary>Used by serialization process. Creates data structures to store members into which will be serialized.</summary>
+		/// <param name="collectionsQueue">The collections queue.</param>
+		/// <param name="requiredQueue">The required queue.</param>
+		protected override void CreateMemberEntityCollectionsQueue(Queue<IEntityCollection2> collectionsQueue, Queue<bool> requiredQueue)
+		{
+			base.CreateMemberEntityCollectionsQueue(collectionsQueue, requiredQueue);
+			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? new EntityCollection<DesignAttachmentEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DesignAttachmentEntityFactory))) : null);
+			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? new EntityCollection<DesignImageEntity>(EntityFactoryCache2.GetEntityFactory(typeof(DesignImageEntityFactory))) : null);
+			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? new EntityCollection<OrderDesignEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OrderDesignEntityFactory))) : null);
+			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? new EntityCollection<TempOrderDesignEntity>(EntityFactoryCache2.GetEntityFactory(typeof(TempOrderDesignEntityFactory))) : null);
+		}
+
+		/// <summary>Gets all related data objects, stored by name. The name is the field name mapped onto the relation for that particular data element.</summary>
+		/// <returns>Dictionary with per name the related referenced data element, which can be an entity collection or an entity or null</returns>
+		public override Dictionary<string, object> GetRelatedData()
+		{
+			Dictionary<string, object> toReturn = new Dictionary<string, object>();
+			toReturn.Add("Company", _company);
+			toReturn.Add("DesignAttachment", _designAttachment);
+			toReturn.Add("DesignImage", _designImage);
+			toReturn.Add("OrderDesign", _orderDesign);
+			toReturn.Add("TempOrderDesign", _tempOrderDesign);
+			return toReturn;
+		}
+		
+		/// <summary>Adds the entity (this) to the ActiveContext if it's available and isn't null. (which will add this entity graph recursively, if available)</summary>
+		protected override void AddInternalsToContext()
+		{
+			if(_designAttachment!=null)
+			{
+				_designAttachment.ActiveContext = base.ActiveContext;
+			}
+			if(_designImage!=null)
+			{
+				_designImage.ActiveContext = base.ActiveContext;
+			}
+			if(_orderDesign!=null)
+			{
+				_orderDesign.ActiveContext = base.ActiveContext;
+			}
+			if(_tempOrderDesign!=null)
+			{
+				_tempOrderDesign.ActiveContext = base.ActiveContext;
+			}
+			if(_company!=null)
+			{
+				_company.ActiveContext = base.ActiveContext;
+			}
+		}
+
+		#endregion
+
+		#region Included code
+
+		#endregion
+
+		/// <summary>Member names of the related entities and collections of this entity.</summary>
+		public static class MemberNames
+		{
+			/// <summary>Member name Company</summary>
+			public static readonly string Company = "Company";
+			/// <summary>Member name DesignAttachment</summary>
+			public static readonly string DesignAttachment = "DesignAttachment";
+			/// <summary>Member name DesignImage</summary>
+			public static readonly string DesignImage = "DesignImage";
+			/// <summary>Member name OrderDesign</summary>
+			public static readonly string OrderDesign = "OrderDesign";
+			/// <summary>Member name TempOrderDesign</summary>
+			public static readonly string TempOrderDesign = "TempOrderDesign";
+		}
+	}
+}
