@@ -52,7 +52,27 @@ namespace RENDATIA.DAL
 		AutoOrder,
 		///<summary>OrderFormat. </summary>
 		OrderFormat,
-		/// <summary>AmountOfFields. 21</summary>
+		///<summary>AttachmentPath. </summary>
+		AttachmentPath,
+		///<summary>Available. </summary>
+		Available,
+		///<summary>Logo. </summary>
+		Logo,
+		///<summary>RepresentativeName. </summary>
+		RepresentativeName,
+		///<summary>RepresentativeFirstName. </summary>
+		RepresentativeFirstName,
+		///<summary>RepresentativeLastName. </summary>
+		RepresentativeLastName,
+		///<summary>TaxCardNumber. </summary>
+		TaxCardNumber,
+		///<summary>TaxPayerNumber. </summary>
+		TaxPayerNumber,
+		///<summary>TaxOffice. </summary>
+		TaxOffice,
+		///<summary>BusinessInfo. </summary>
+		BusinessInfo,
+		/// <summary>AmountOfFields. 31</summary>
 		AmountOfFields
 	};
 }

@@ -50,7 +50,9 @@ namespace RENDATIA.DAL
 		CustomerNotes,
 		///<summary>OrderFormat. </summary>
 		OrderFormat,
-		/// <summary>AmountOfFields. 20</summary>
+		///<summary>DefaultShipToId. </summary>
+		DefaultShipToId,
+		/// <summary>AmountOfFields. 21</summary>
 		AmountOfFields
 	};
 }

@@ -44,7 +44,25 @@ namespace RENDATIA.DAL
 		ShipToContact,
 		///<summary>ShipToContactMobile. </summary>
 		ShipToContactMobile,
-		/// <summary>AmountOfFields. 17</summary>
+		///<summary>ContactEmail2. </summary>
+		ContactEmail2,
+		///<summary>EmailInstructions. </summary>
+		EmailInstructions,
+		///<summary>ExtendedInstructions. </summary>
+		ExtendedInstructions,
+		///<summary>AccountNumber. </summary>
+		AccountNumber,
+		///<summary>LastUpdate. </summary>
+		LastUpdate,
+		///<summary>Active. </summary>
+		Active,
+		///<summary>EntryDate. </summary>
+		EntryDate,
+		///<summary>ShippingReference. </summary>
+		ShippingReference,
+		///<summary>ShippingMethod. </summary>
+		ShippingMethod,
+		/// <summary>AmountOfFields. 26</summary>
 		AmountOfFields
 	};
 }

@@ -52,7 +52,9 @@ namespace RENDATIA.DAL
 		UserMobile,
 		///<summary>EmailMessage. </summary>
 		EmailMessage,
-		/// <summary>AmountOfFields. 21</summary>
+		///<summary>CompanyId. </summary>
+		CompanyId,
+		/// <summary>AmountOfFields. 22</summary>
 		AmountOfFields
 	};
 }

@@ -29,7 +29,17 @@ CREATE TABLE IF NOT EXISTS "Company" (
 	"OrderPrefix" TEXT,
 	"OrderNumber" INTEGER,
 	"AutoOrder" BOOLEAN,
-	"OrderFormat" INTEGER
+	"OrderFormat" INTEGER,
+	"AttachmentPath" TEXT,
+	"Available" BOOLEAN,
+	"Logo" BLOB,
+	"RepresentativeName" TEXT,
+	"RepresentativeFirstName" TEXT,
+	"RepresentativeLastName" TEXT,
+	"TaxCardNumber" TEXT,
+	"TaxPayerNumber" TEXT,
+	"TaxOffice" TEXT,
+	"BusinessInfo" TEXT
 );
 
 CREATE TABLE IF NOT EXISTS "Country" (
@@ -59,7 +69,8 @@ CREATE TABLE IF NOT EXISTS "Customer" (
 	"CustomerContact" TEXT,
 	"CustomerContactMobile" TEXT,
 	"CustomerNotes" TEXT,
-	"OrderFormat" INTEGER
+	"OrderFormat" INTEGER,
+	"DefaultShipToId" TEXT
 );
 
 CREATE TABLE IF NOT EXISTS "CustomField" (
@@ -272,7 +283,16 @@ CREATE TABLE IF NOT EXISTS "ShipTo" (
 	"ShipToFax" TEXT,
 	"ShipToEmail" TEXT,
 	"ShipToContact" TEXT,
-	"ShipToContactMobile" TEXT
+	"ShipToContactMobile" TEXT,
+	"ContactEmail2" TEXT,
+	"EmailInstructions" TEXT,
+	"ExtendedInstructions" TEXT,
+	"AccountNumber" TEXT,
+	"LastUpdate" DATETIME,
+	"Active" BOOLEAN,
+	"EntryDate" DATETIME,
+	"ShippingReference" TEXT,
+	"ShippingMethod" TEXT
 );
 
 CREATE TABLE IF NOT EXISTS "SystemField" (
@@ -327,5 +347,6 @@ CREATE TABLE IF NOT EXISTS "User" (
 	"SecretPassword" TEXT,
 	"UserMobile" TEXT,
 	"EmailMessage" TEXT,
+	"CompanyId" INTEGER,
 	PRIMARY KEY ("UserId")
 );

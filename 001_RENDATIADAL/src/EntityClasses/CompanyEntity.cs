@@ -2120,6 +2120,26 @@ namespace RENDATIA.DAL.EntityClasses
 			_fieldsCustomProperties.Add("AutoOrder", fieldHashtable);
 			fieldHashtable = new Dictionary<string, string>();
 			_fieldsCustomProperties.Add("OrderFormat", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("AttachmentPath", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("Available", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("Logo", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("RepresentativeName", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("RepresentativeFirstName", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("RepresentativeLastName", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("TaxCardNumber", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("TaxPayerNumber", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("TaxOffice", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("BusinessInfo", fieldHashtable);
 		}
 
 		/// <summary>Initializes a new instance of the <see cref="CompanyEntity"/> class.</summary>
@@ -3022,6 +3042,76 @@ namespace RENDATIA.DAL.EntityClasses
 			// Assigning null stores a database null. Values are limited to the byte range, 0 to
 			// 255.
 			set { SetValue((int)CompanyFieldIndex.OrderFormat, value); }
+		}
+
+		/// <summary> The AttachmentPath property of the Entity Company<br/><br/></summary>
+		public virtual System.String AttachmentPath
+		{
+			get { return (System.String)GetValue((int)CompanyFieldIndex.AttachmentPath, false); }
+			set { SetValue((int)CompanyFieldIndex.AttachmentPath, value); }
+		}
+
+		/// <summary> The Available property of the Entity Company<br/><br/></summary>
+		public virtual System.Boolean Available
+		{
+			get { return (System.Boolean)GetValue((int)CompanyFieldIndex.Available, true); }
+			set { SetValue((int)CompanyFieldIndex.Available, value); }
+		}
+
+		/// <summary> The Logo property of the Entity Company<br/><br/></summary>
+		public virtual System.Byte[] Logo
+		{
+			get { return (System.Byte[])GetValue((int)CompanyFieldIndex.Logo, false); }
+			set { SetValue((int)CompanyFieldIndex.Logo, value); }
+		}
+
+		/// <summary> The RepresentativeName property of the Entity Company<br/><br/></summary>
+		public virtual System.String RepresentativeName
+		{
+			get { return (System.String)GetValue((int)CompanyFieldIndex.RepresentativeName, false); }
+			set { SetValue((int)CompanyFieldIndex.RepresentativeName, value); }
+		}
+
+		/// <summary> The RepresentativeFirstName property of the Entity Company<br/><br/></summary>
+		public virtual System.String RepresentativeFirstName
+		{
+			get { return (System.String)GetValue((int)CompanyFieldIndex.RepresentativeFirstName, false); }
+			set { SetValue((int)CompanyFieldIndex.RepresentativeFirstName, value); }
+		}
+
+		/// <summary> The RepresentativeLastName property of the Entity Company<br/><br/></summary>
+		public virtual System.String RepresentativeLastName
+		{
+			get { return (System.String)GetValue((int)CompanyFieldIndex.RepresentativeLastName, false); }
+			set { SetValue((int)CompanyFieldIndex.RepresentativeLastName, value); }
+		}
+
+		/// <summary> The TaxCardNumber property of the Entity Company<br/><br/></summary>
+		public virtual System.String TaxCardNumber
+		{
+			get { return (System.String)GetValue((int)CompanyFieldIndex.TaxCardNumber, false); }
+			set { SetValue((int)CompanyFieldIndex.TaxCardNumber, value); }
+		}
+
+		/// <summary> The TaxPayerNumber property of the Entity Company<br/><br/></summary>
+		public virtual System.String TaxPayerNumber
+		{
+			get { return (System.String)GetValue((int)CompanyFieldIndex.TaxPayerNumber, false); }
+			set { SetValue((int)CompanyFieldIndex.TaxPayerNumber, value); }
+		}
+
+		/// <summary> The TaxOffice property of the Entity Company<br/><br/></summary>
+		public virtual System.String TaxOffice
+		{
+			get { return (System.String)GetValue((int)CompanyFieldIndex.TaxOffice, false); }
+			set { SetValue((int)CompanyFieldIndex.TaxOffice, value); }
+		}
+
+		/// <summary> The BusinessInfo property of the Entity Company<br/><br/></summary>
+		public virtual System.String BusinessInfo
+		{
+			get { return (System.String)GetValue((int)CompanyFieldIndex.BusinessInfo, false); }
+			set { SetValue((int)CompanyFieldIndex.BusinessInfo, value); }
 		}
 
 		#endregion

@@ -582,6 +582,8 @@ namespace RENDATIA.DAL.EntityClasses
 			_fieldsCustomProperties.Add("CustomerNotes", fieldHashtable);
 			fieldHashtable = new Dictionary<string, string>();
 			_fieldsCustomProperties.Add("OrderFormat", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("DefaultShipToId", fieldHashtable);
 			#endregion
 		}
 
@@ -843,6 +845,12 @@ namespace RENDATIA.DAL.EntityClasses
 		{ 
 			get { return (Nullable<System.Byte>)GetValue((int)CustomerFieldIndex.OrderFormat, false); }
 			set	{ SetValue((int)CustomerFieldIndex.OrderFormat, value);}
+		}
+		/// <summary> The DefaultShipToId property of the Entity Customer<br/><br/></summary>
+		public virtual System.String DefaultShipToId
+		{
+			get { return (System.String)GetValue((int)CustomerFieldIndex.DefaultShipToId, true); }
+			set	{ SetValue((int)CustomerFieldIndex.DefaultShipToId, value);}
 		}
 		/// <summary> Gets the EntityCollection with the related entities of type 'OrderHeaderEntity' which are related to this entity (via a relation of type '1:n'). Due to the fact that setting this property would result into a full discard of this collection (all items would have to be deleted) this property is read only.</summary>
 		[SD.LLBLGen.Pro.ORMSupportClasses.TypeContainedAttribute(typeof(OrderHeaderEntity))]

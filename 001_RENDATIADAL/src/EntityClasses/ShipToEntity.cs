@@ -303,6 +303,24 @@ namespace RENDATIA.DAL.EntityClasses
 			_fieldsCustomProperties.Add("ShipToContact", fieldHashtable);
 			fieldHashtable = new Dictionary<string, string>();
 			_fieldsCustomProperties.Add("ShipToContactMobile", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("ContactEmail2", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("EmailInstructions", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("ExtendedInstructions", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("AccountNumber", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("LastUpdate", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("Active", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("EntryDate", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("ShippingReference", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("ShippingMethod", fieldHashtable);
 		}
 		#endregion
 
@@ -549,6 +567,69 @@ namespace RENDATIA.DAL.EntityClasses
 		{
 			get { return (System.String)GetValue((int)ShipToFieldIndex.ShipToContactMobile, true); }
 			set { SetValue((int)ShipToFieldIndex.ShipToContactMobile, value); }
+		}
+
+		/// <summary> The ContactEmail2 property of the Entity ShipTo<br/><br/></summary>
+		public virtual System.String ContactEmail2
+		{
+			get { return (System.String)GetValue((int)ShipToFieldIndex.ContactEmail2, false); }
+			set { SetValue((int)ShipToFieldIndex.ContactEmail2, value); }
+		}
+
+		/// <summary> The EmailInstructions property of the Entity ShipTo<br/><br/></summary>
+		public virtual System.String EmailInstructions
+		{
+			get { return (System.String)GetValue((int)ShipToFieldIndex.EmailInstructions, false); }
+			set { SetValue((int)ShipToFieldIndex.EmailInstructions, value); }
+		}
+
+		/// <summary> The ExtendedInstructions property of the Entity ShipTo<br/><br/></summary>
+		public virtual System.String ExtendedInstructions
+		{
+			get { return (System.String)GetValue((int)ShipToFieldIndex.ExtendedInstructions, false); }
+			set { SetValue((int)ShipToFieldIndex.ExtendedInstructions, value); }
+		}
+
+		/// <summary> The AccountNumber property of the Entity ShipTo<br/><br/></summary>
+		public virtual System.String AccountNumber
+		{
+			get { return (System.String)GetValue((int)ShipToFieldIndex.AccountNumber, false); }
+			set { SetValue((int)ShipToFieldIndex.AccountNumber, value); }
+		}
+
+		/// <summary> The LastUpdate property of the Entity ShipTo<br/><br/></summary>
+		public virtual Nullable<System.DateTime> LastUpdate
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)ShipToFieldIndex.LastUpdate, false); }
+			set { SetValue((int)ShipToFieldIndex.LastUpdate, value); }
+		}
+
+		/// <summary> The Active property of the Entity ShipTo<br/><br/></summary>
+		public virtual System.Boolean Active
+		{
+			get { return (System.Boolean)GetValue((int)ShipToFieldIndex.Active, true); }
+			set { SetValue((int)ShipToFieldIndex.Active, value); }
+		}
+
+		/// <summary> The EntryDate property of the Entity ShipTo<br/><br/></summary>
+		public virtual Nullable<System.DateTime> EntryDate
+		{
+			get { return (Nullable<System.DateTime>)GetValue((int)ShipToFieldIndex.EntryDate, false); }
+			set { SetValue((int)ShipToFieldIndex.EntryDate, value); }
+		}
+
+		/// <summary> The ShippingReference property of the Entity ShipTo<br/><br/></summary>
+		public virtual System.String ShippingReference
+		{
+			get { return (System.String)GetValue((int)ShipToFieldIndex.ShippingReference, false); }
+			set { SetValue((int)ShipToFieldIndex.ShippingReference, value); }
+		}
+
+		/// <summary> The ShippingMethod property of the Entity ShipTo<br/><br/></summary>
+		public virtual System.String ShippingMethod
+		{
+			get { return (System.String)GetValue((int)ShipToFieldIndex.ShippingMethod, false); }
+			set { SetValue((int)ShipToFieldIndex.ShippingMethod, value); }
 		}
 
 		/// <summary> Gets / sets related entity of type 'CompanyEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned..<br/><br/></summary>

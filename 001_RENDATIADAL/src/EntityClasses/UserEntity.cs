@@ -257,6 +257,8 @@ namespace RENDATIA.DAL.EntityClasses
 			_fieldsCustomProperties.Add("UserMobile", fieldHashtable);
 			fieldHashtable = new Dictionary<string, string>();
 			_fieldsCustomProperties.Add("EmailMessage", fieldHashtable);
+			fieldHashtable = new Dictionary<string, string>();
+			_fieldsCustomProperties.Add("CompanyId", fieldHashtable);
 		}
 		#endregion
 		
@@ -459,6 +461,13 @@ namespace RENDATIA.DAL.EntityClasses
 		{
 			get { return (System.String)GetValue((int)UserFieldIndex.EmailMessage, true); }
 			set { SetValue((int)UserFieldIndex.EmailMessage, value); }
+		}
+
+		/// <summary> The CompanyId property of the Entity User<br/><br/></summary>
+		public virtual Nullable<System.Int32> CompanyId
+		{
+			get { return (Nullable<System.Int32>)GetValue((int)UserFieldIndex.CompanyId, false); }
+			set { SetValue((int)UserFieldIndex.CompanyId, value); }
 		}
 		/// <summary>Returns the inheritance hierarchy type of this entity.</summary>
 		protected override InheritanceHierarchyType LLBLGenProIsInHierarchyOfType { get { return InheritanceHierarchyType.None;}}

@@ -138,5 +138,64 @@ namespace RENDATIA.DAL.HelperClasses
 			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(CompanyFieldIndex.OrderFormat); }
 		}
 
+		/// <summary>Creates a new CompanyEntity.AttachmentPath field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 AttachmentPath
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(CompanyFieldIndex.AttachmentPath); }
+		}
+
+		/// <summary>Creates a new CompanyEntity.Available field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Available
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(CompanyFieldIndex.Available); }
+		}
+
+		/// <summary>Creates a new CompanyEntity.Logo field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Logo
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(CompanyFieldIndex.Logo); }
+		}
+
+		/// <summary>Creates a new CompanyEntity.RepresentativeName field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 RepresentativeName
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(CompanyFieldIndex.RepresentativeName); }
+		}
+
+		/// <summary>Creates a new CompanyEntity.RepresentativeFirstName field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 RepresentativeFirstName
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(CompanyFieldIndex.RepresentativeFirstName); }
+		}
+
+		/// <summary>Creates a new CompanyEntity.RepresentativeLastName field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 RepresentativeLastName
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(CompanyFieldIndex.RepresentativeLastName); }
+		}
+
+		/// <summary>Creates a new CompanyEntity.TaxCardNumber field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 TaxCardNumber
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(CompanyFieldIndex.TaxCardNumber); }
+		}
+
+		/// <summary>Creates a new CompanyEntity.TaxPayerNumber field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 TaxPayerNumber
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(CompanyFieldIndex.TaxPayerNumber); }
+		}
+
+		/// <summary>Creates a new CompanyEntity.TaxOffice field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 TaxOffice
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(CompanyFieldIndex.TaxOffice); }
+		}
+
+		/// <summary>Creates a new CompanyEntity.BusinessInfo field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 BusinessInfo
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(CompanyFieldIndex.BusinessInfo); }
+		}
 	}
 }

@@ -107,6 +107,16 @@ namespace RENDATIA.DAL.HelperClasses
 			// Precision 3 is the number of decimal digits of a Byte (0 to 255). The Nullable<Byte>
 			// type and the nullable flag agree, so a missing format reads as null rather than 0.
 			this.AddElementFieldInfo("CompanyEntity", "OrderFormat", typeof(System.Nullable<System.Byte>), false, false, false, true,  (int)CompanyFieldIndex.OrderFormat, 0, 0, 3);
+			this.AddElementFieldInfo("CompanyEntity", "AttachmentPath", typeof(System.String), false, false, false, true,  (int)CompanyFieldIndex.AttachmentPath, 255, 0, 0);
+			this.AddElementFieldInfo("CompanyEntity", "Available", typeof(System.Boolean), false, false, false, false,  (int)CompanyFieldIndex.Available, 0, 0, 0);
+			this.AddElementFieldInfo("CompanyEntity", "Logo", typeof(System.Byte[]), false, false, false, true,  (int)CompanyFieldIndex.Logo, 0, 0, 0);
+			this.AddElementFieldInfo("CompanyEntity", "RepresentativeName", typeof(System.String), false, false, false, true,  (int)CompanyFieldIndex.RepresentativeName, 100, 0, 0);
+			this.AddElementFieldInfo("CompanyEntity", "RepresentativeFirstName", typeof(System.String), false, false, false, true,  (int)CompanyFieldIndex.RepresentativeFirstName, 50, 0, 0);
+			this.AddElementFieldInfo("CompanyEntity", "RepresentativeLastName", typeof(System.String), false, false, false, true,  (int)CompanyFieldIndex.RepresentativeLastName, 50, 0, 0);
+			this.AddElementFieldInfo("CompanyEntity", "TaxCardNumber", typeof(System.String), false, false, false, true,  (int)CompanyFieldIndex.TaxCardNumber, 50, 0, 0);
+			this.AddElementFieldInfo("CompanyEntity", "TaxPayerNumber", typeof(System.String), false, false, false, true,  (int)CompanyFieldIndex.TaxPayerNumber, 50, 0, 0);
+			this.AddElementFieldInfo("CompanyEntity", "TaxOffice", typeof(System.String), false, false, false, true,  (int)CompanyFieldIndex.TaxOffice, 100, 0, 0);
+			this.AddElementFieldInfo("CompanyEntity", "BusinessInfo", typeof(System.String), false, false, false, true,  (int)CompanyFieldIndex.BusinessInfo, 500, 0, 0);
 		}
 
 		/// <summary>Inits CountryEntity's FieldInfo objects</summary>
@@ -148,6 +158,7 @@ namespace RENDATIA.DAL.HelperClasses
 			// This mirrors Company.OrderFormat with the same Byte type and nullability, so a
 			// customer can hold its own value or none.
 			this.AddElementFieldInfo("CustomerEntity", "OrderFormat", typeof(System.Nullable<System.Byte>), false, false, false, true,  (int)CustomerFieldIndex.OrderFormat, 0, 0, 3);
+			this.AddElementFieldInfo("CustomerEntity", "DefaultShipToId", typeof(System.String), false, false, false, true,  (int)CustomerFieldIndex.DefaultShipToId, 20, 0, 0);
 		}
 
 		/// <summary>Inits CustomFieldEntity's FieldInfo objects</summary>
@@ -478,6 +489,15 @@ namespace RENDATIA.DAL.HelperClasses
 			this.AddElementFieldInfo("ShipToEntity", "ShipToEmail", typeof(System.String), false, false, false, false,  (int)ShipToFieldIndex.ShipToEmail, 50, 0, 0);
 			this.AddElementFieldInfo("ShipToEntity", "ShipToContact", typeof(System.String), false, false, false, true,  (int)ShipToFieldIndex.ShipToContact, 50, 0, 0);
 			this.AddElementFieldInfo("ShipToEntity", "ShipToContactMobile", typeof(System.String), false, false, false, true,  (int)ShipToFieldIndex.ShipToContactMobile, 50, 0, 0);
+			this.AddElementFieldInfo("ShipToEntity", "ContactEmail2", typeof(System.String), false, false, false, true,  (int)ShipToFieldIndex.ContactEmail2, 100, 0, 0);
+			this.AddElementFieldInfo("ShipToEntity", "EmailInstructions", typeof(System.String), false, false, false, true,  (int)ShipToFieldIndex.EmailInstructions, 500, 0, 0);
+			this.AddElementFieldInfo("ShipToEntity", "ExtendedInstructions", typeof(System.String), false, false, false, true,  (int)ShipToFieldIndex.ExtendedInstructions, 500, 0, 0);
+			this.AddElementFieldInfo("ShipToEntity", "AccountNumber", typeof(System.String), false, false, false, true,  (int)ShipToFieldIndex.AccountNumber, 50, 0, 0);
+			this.AddElementFieldInfo("ShipToEntity", "LastUpdate", typeof(System.Nullable<System.DateTime>), false, false, false, true,  (int)ShipToFieldIndex.LastUpdate, 0, 0, 0);
+			this.AddElementFieldInfo("ShipToEntity", "Active", typeof(System.Boolean), false, false, false, false,  (int)ShipToFieldIndex.Active, 0, 0, 0);
+			this.AddElementFieldInfo("ShipToEntity", "EntryDate", typeof(System.Nullable<System.DateTime>), false, false, false, true,  (int)ShipToFieldIndex.EntryDate, 0, 0, 0);
+			this.AddElementFieldInfo("ShipToEntity", "ShippingReference", typeof(System.String), false, false, false, true,  (int)ShipToFieldIndex.ShippingReference, 100, 0, 0);
+			this.AddElementFieldInfo("ShipToEntity", "ShippingMethod", typeof(System.String), false, false, false, true,  (int)ShipToFieldIndex.ShippingMethod, 50, 0, 0);
 		}
 
 		/// <summary>Inits SystemFieldEntity's FieldInfo objects</summary>
@@ -556,6 +576,7 @@ namespace RENDATIA.DAL.HelperClasses
 			// The email message allows up to 4000 characters and is nullable, so a user may have
 			// no message stored.
 			this.AddElementFieldInfo("UserEntity", "EmailMessage", typeof(System.String), false, false, false, true,  (int)UserFieldIndex.EmailMessage, 4000, 0, 0);
+			this.AddElementFieldInfo("UserEntity", "CompanyId", typeof(System.Nullable<System.Int32>), false, false, false, true,  (int)UserFieldIndex.CompanyId, 0, 0, 0);
 		}
 	}
 }

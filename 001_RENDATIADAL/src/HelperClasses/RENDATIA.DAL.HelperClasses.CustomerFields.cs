@@ -126,5 +126,11 @@ namespace RENDATIA.DAL.HelperClasses
 		{
 			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)RENDATIA.DAL.FactoryClasses.EntityFieldFactory.Create(RENDATIA.DAL.CustomerFieldIndex.OrderFormat); }
 		}
+
+		/// <summary>Creates a new CustomerEntity.DefaultShipToId field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 DefaultShipToId
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)RENDATIA.DAL.FactoryClasses.EntityFieldFactory.Create(RENDATIA.DAL.CustomerFieldIndex.DefaultShipToId); }
+		}
 	}
 }

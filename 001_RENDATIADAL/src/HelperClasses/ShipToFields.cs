@@ -125,5 +125,59 @@ namespace RENDATIA.DAL.HelperClasses
 		{
 			get	{ return (EntityField2)EntityFieldFactory.Create(ShipToFieldIndex.ShipToContactMobile);}
 		}
+
+		/// <summary>Creates a new ShipToEntity.ContactEmail2 field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ContactEmail2
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(ShipToFieldIndex.ContactEmail2); }
+		}
+
+		/// <summary>Creates a new ShipToEntity.EmailInstructions field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 EmailInstructions
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(ShipToFieldIndex.EmailInstructions); }
+		}
+
+		/// <summary>Creates a new ShipToEntity.ExtendedInstructions field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ExtendedInstructions
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(ShipToFieldIndex.ExtendedInstructions); }
+		}
+
+		/// <summary>Creates a new ShipToEntity.AccountNumber field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 AccountNumber
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(ShipToFieldIndex.AccountNumber); }
+		}
+
+		/// <summary>Creates a new ShipToEntity.LastUpdate field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 LastUpdate
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(ShipToFieldIndex.LastUpdate); }
+		}
+
+		/// <summary>Creates a new ShipToEntity.Active field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 Active
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(ShipToFieldIndex.Active); }
+		}
+
+		/// <summary>Creates a new ShipToEntity.EntryDate field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 EntryDate
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(ShipToFieldIndex.EntryDate); }
+		}
+
+		/// <summary>Creates a new ShipToEntity.ShippingReference field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ShippingReference
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(ShipToFieldIndex.ShippingReference); }
+		}
+
+		/// <summary>Creates a new ShipToEntity.ShippingMethod field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 ShippingMethod
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(ShipToFieldIndex.ShippingMethod); }
+		}
 	}
 }

@@ -50,5 +50,11 @@ namespace RENDATIA.DAL.HelperClasses
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 UserMobile { get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(UserFieldIndex.UserMobile); }}
 		/// <summary>Creates a new EmailMessage field instance</summary>
 		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 EmailMessage { get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(UserFieldIndex.EmailMessage); }}
+
+		/// <summary>Creates a new UserEntity.CompanyId field instance</summary>
+		public static SD.LLBLGen.Pro.ORMSupportClasses.EntityField2 CompanyId
+		{
+			get { return (SD.LLBLGen.Pro.ORMSupportClasses.EntityField2)EntityFieldFactory.Create(UserFieldIndex.CompanyId); }
+		}
 	}
 }
