@@ -87,7 +87,7 @@ namespace SFAClient
             MainForm.GlobalCompanyId = entityCompany.CompanyId;
             MainForm.GlobalCompanyName = entityCompany.CompanyName;
 
-            GlobalAttacmentPath = entityCompany.MediaUploadFolder;
+            GlobalAttacmentPath = entityCompany.AttachmentPath;
 
             // The dashboard is loaded or reused depending on whether it is already open, and its
             // label is set after loading.
