@@ -350,3 +350,29 @@ CREATE TABLE IF NOT EXISTS "User" (
 	"CompanyId" INTEGER,
 	PRIMARY KEY ("UserId")
 );
+
+-- The client's users (registration copies the trial user row, UserId 1, for each sign-up).
+CREATE TABLE IF NOT EXISTS "SystemUsers" (
+	"UserId" INTEGER PRIMARY KEY AUTOINCREMENT,
+	"GroupId" INTEGER,
+	"FirstName" TEXT,
+	"LastName" TEXT,
+	"UserLoginId" TEXT,
+	"UserPassword" TEXT,
+	"IndustryCode" TEXT,
+	"LastLogin" DATETIME,
+	"ContactNumber" TEXT,
+	"SignUpDate" DATETIME,
+	"SignUpRemarks" TEXT,
+	"SignUpStatus" TEXT
+);
+
+INSERT OR IGNORE INTO "SystemUsers" ("UserId", "GroupId", "FirstName", "LastName", "UserLoginId", "SignUpStatus") VALUES (1, 1, 'Trial', 'User', 'trial', 'Trial');
+
+-- The styles of each catalogue, by industry (the style lookup lists them).
+CREATE TABLE IF NOT EXISTS "CatalogStyles" (
+	"StyleId" INTEGER PRIMARY KEY AUTOINCREMENT,
+	"StyleName" TEXT,
+	"IndustryCode" TEXT,
+	"CatalogId" INTEGER
+);

@@ -354,5 +354,44 @@ namespace SFAClient
             }
         }
 
+        #region Load Helpers
+
+        /// <summary>
+        /// Sets up the colour, size and dimension grids from the flags: a grid is enabled when its
+        /// feature is, and offers a row for adding when adding is allowed.
+        /// </summary>
+        private void SetGridValues()
+        {
+            radGridView2.Enabled = IsColorEnabledFlag;
+            radGridView2.MasterTemplate.AllowAddNewRow = allowColorAdd;
+
+            radGridView3.Enabled = IsSizeEnabledFlag;
+            radGridView3.MasterTemplate.AllowAddNewRow = allowSizeAdd;
+
+            radGridView4.Enabled = IsDimensionEnabledFlag;
+            radGridView4.MasterTemplate.AllowAddNewRow = allowDimensionAdd;
+        }
+
+        /// <summary>
+        /// Fills the inventory grid with the selected company's items; the navigator moves through
+        /// them.
+        /// </summary>
+        private void LoadInventory()
+        {
+            bindingSource1.DataSource = AppSetups.GetItems(GlobalCompanyID);
+            radGridView1.DataSource = bindingSource1;
+            crudNavigator1.bindingNavigator1.BindingSource = bindingSource1;
+        }
+
+        /// <summary>
+        /// Fills the product line list with the selected company's catalogues.
+        /// </summary>
+        private void LoadProdLine()
+        {
+            radComboBox1.DataSource = AppSetups.GetCatalogs(GlobalCompanyID);
+        }
+
+        #endregion Load Helpers
+
     }
 }

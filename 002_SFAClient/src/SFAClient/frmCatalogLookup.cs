@@ -5,6 +5,8 @@ using System.Collections;
 using RENDATIA.DAL.HelperClasses;
 using RENDATIA.DAL.EntityClasses;
 using RENDATIA.DAL.FactoryClasses;
+using RENDATIA.DAL.DatabaseSpecific;
+using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace SFAClient
 {
@@ -81,6 +83,19 @@ namespace SFAClient
         {
         }
 
+        /// <summary>
+        /// Fetches the catalogues of the company into the collection that the grid is bound to.
+        /// </summary>
+        private void frmCatalogLookup_Load(object sender, EventArgs e)
+        {
+            using (DataAccessAdapter adapter = new DataAccessAdapter())
+            {
+                adapter.FetchEntityCollection(entityCollection, new RelationPredicateBucket(CatalogFields.CompanyId == GlobalCompanyID));
+            }
+            // The collection raises no list change when it is filled, so the grid reads it again.
+            bindingSource.ResetBindings(false);
+        }
+
         protected override void Dispose(bool disposing)
         {
             // components is created only in InitializeComponent, so the null check covers a form
@@ -100,6 +115,7 @@ namespace SFAClient
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCatalogLookup));
             this.gridCatalog = new Telerik.WinControls.UI.RadGridView();
             this.bindingSource = new BindingSource(this.components);
+            this.entityCollection = new EntityCollection(new CatalogEntityFactory());
             this.lblTitle = new Telerik.WinControls.UI.RadLabel();
             this.btnOk = new Telerik.WinControls.UI.RadButton();
             this.imageList = new ImageList(this.components);
@@ -111,7 +127,9 @@ namespace SFAClient
             ((System.ComponentModel.ISupportInitialize)(this.btnOk)).BeginInit();
             this.gridCatalog.MasterTemplate.Columns.AddRange(new Telerik.WinControls.UI.GridViewDataColumn[] {
             gridViewMultiComboBoxColumn1});
+            this.gridCatalog.DataSource = this.bindingSource;
             this.gridCatalog.Size = new System.Drawing.Size(668, 504);
+            this.bindingSource.DataSource = this.entityCollection;
             this.AcceptButton = this.btnOk;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
@@ -124,6 +142,7 @@ namespace SFAClient
             this.KeyPreview = true;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Catalogsøgning";
+            this.Load += new System.EventHandler(this.frmCatalogLookup_Load);
             ((System.ComponentModel.ISupportInitialize)(this.gridCatalog.MasterTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridCatalog)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bindingSource)).EndInit();

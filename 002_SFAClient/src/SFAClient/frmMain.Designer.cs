@@ -28,6 +28,13 @@ namespace SFAClient
             this.menuScreens = new System.Windows.Forms.ToolStripMenuItem();
             this.menuCompanySelection = new System.Windows.Forms.ToolStripMenuItem();
             this.menuDashboard = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuCatalog = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuCompanyInfo = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuRegistration = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuOrderReport = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuCatalogLookup = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuStyleLookup = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuShipTo = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -44,7 +51,14 @@ namespace SFAClient
             // 
             this.menuScreens.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.menuCompanySelection,
-            this.menuDashboard});
+            this.menuCompanyInfo,
+            this.menuCatalog,
+            this.menuCatalogLookup,
+            this.menuStyleLookup,
+            this.menuShipTo,
+            this.menuDashboard,
+            this.menuRegistration,
+            this.menuOrderReport});
             this.menuScreens.Name = "menuScreens";
             this.menuScreens.Text = "&Screens";
             // 
@@ -61,6 +75,55 @@ namespace SFAClient
             this.menuDashboard.Tag = "Dashboard";
             this.menuDashboard.Text = "&Dashboard";
             this.menuDashboard.Click += new System.EventHandler(this.MenudDashboard_Click);
+            // 
+            // menuCompanyInfo
+            // 
+            this.menuCompanyInfo.Name = "menuCompanyInfo";
+            this.menuCompanyInfo.Tag = "frmCompanyInfo";
+            this.menuCompanyInfo.Text = "Company &Info";
+            this.menuCompanyInfo.Click += new System.EventHandler(this.MenuCompanyInfo_Click);
+            // 
+            // menuRegistration
+            // 
+            this.menuRegistration.Name = "menuRegistration";
+            this.menuRegistration.Tag = "frmRegisteration";
+            this.menuRegistration.Text = "&Registration";
+            this.menuRegistration.Click += new System.EventHandler(this.MenuRegistration_Click);
+            // 
+            // menuOrderReport
+            // 
+            this.menuOrderReport.Name = "menuOrderReport";
+            this.menuOrderReport.Tag = "frmOrderReport";
+            this.menuOrderReport.Text = "&Order Report";
+            this.menuOrderReport.Click += new System.EventHandler(this.MenuOrderReport_Click);
+            // 
+            // menuCatalog
+            // 
+            this.menuCatalog.Name = "menuCatalog";
+            this.menuCatalog.Tag = "frmCatalog";
+            this.menuCatalog.Text = "&Catalog";
+            this.menuCatalog.Click += new System.EventHandler(this.MenuCatalog_Click);
+            // 
+            // menuCatalogLookup
+            // 
+            this.menuCatalogLookup.Name = "menuCatalogLookup";
+            this.menuCatalogLookup.Tag = "frmCatalogLookup";
+            this.menuCatalogLookup.Text = "Catalog &Lookup";
+            this.menuCatalogLookup.Click += new System.EventHandler(this.MenuCatalogLookup_Click);
+            // 
+            // menuStyleLookup
+            // 
+            this.menuStyleLookup.Name = "menuStyleLookup";
+            this.menuStyleLookup.Tag = "frmStyleLookup";
+            this.menuStyleLookup.Text = "&Style Lookup";
+            this.menuStyleLookup.Click += new System.EventHandler(this.MenuStyleLookup_Click);
+            // 
+            // menuShipTo
+            // 
+            this.menuShipTo.Name = "menuShipTo";
+            this.menuShipTo.Tag = "frmShipTo";
+            this.menuShipTo.Text = "Ship &To";
+            this.menuShipTo.Click += new System.EventHandler(this.MenuShipTo_Click);
             // 
             // frmMain
             // 
@@ -86,5 +149,12 @@ namespace SFAClient
         private System.Windows.Forms.ToolStripMenuItem menuScreens;
         private System.Windows.Forms.ToolStripMenuItem menuCompanySelection;
         private System.Windows.Forms.ToolStripMenuItem menuDashboard;
+        private System.Windows.Forms.ToolStripMenuItem menuCatalog;
+        private System.Windows.Forms.ToolStripMenuItem menuCompanyInfo;
+        private System.Windows.Forms.ToolStripMenuItem menuRegistration;
+        private System.Windows.Forms.ToolStripMenuItem menuOrderReport;
+        private System.Windows.Forms.ToolStripMenuItem menuCatalogLookup;
+        private System.Windows.Forms.ToolStripMenuItem menuStyleLookup;
+        private System.Windows.Forms.ToolStripMenuItem menuShipTo;
     }
 }

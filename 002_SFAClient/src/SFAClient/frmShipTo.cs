@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using RENDATIA.DAL;
+using RENDATIA.DAL.EntityClasses;
 using Telerik.WinControls.UI;
 using System.Text.RegularExpressions;
 using Telerik.WinControls;
@@ -114,26 +115,26 @@ namespace SFAClient
                     if (shipToDetails != null)
                     {
                         this.txtShipToReference.Text = string.Empty;
-                        this.ShiptoNamelbl.Text = shipToDetails.ShipWarehouseName;
+                        this.ShiptoNamelbl.Text = shipToDetails.ShipToName;
 
                         // ToString on these fields throws if the stored address part is null,
                         // while the e-mail and contact fields below are assigned directly.
-                        this.shiptoAddress1.Text = shipToDetails.ShipAddress1.ToString().Trim();
-                        this.shiptoAddress2.Text = shipToDetails.ShipAddress2.ToString().Trim();
-                        this.City.Text = shipToDetails.ShipCity.ToString().Trim();
-                        this.State.Text = shipToDetails.ShipState.ToString().Trim();
-                        this.Country.Text = shipToDetails.ShipCountry.ToString().Trim();
-                        this.Zip.Text = shipToDetails.ShipZip.ToString().Trim();
-                        this.Email1.Text = shipToDetails.ContactEmail1;
+                        this.shiptoAddress1.Text = shipToDetails.ShipToAddress1.ToString().Trim();
+                        this.shiptoAddress2.Text = shipToDetails.ShipToAddress2.ToString().Trim();
+                        this.City.Text = shipToDetails.ShipToCity.ToString().Trim();
+                        this.State.Text = shipToDetails.ShipToProvince.ToString().Trim();
+                        this.Country.Text = shipToDetails.ShipToCountry.ToString().Trim();
+                        this.Zip.Text = shipToDetails.ShipToPostalCode.ToString().Trim();
+                        this.Email1.Text = shipToDetails.ShipToEmail;
                         this.Email2.Text = shipToDetails.ContactEmail2;
                         this.Emailinstrunction.Text = shipToDetails.EmailInstructions;
-                        this.txtContactName.Text = shipToDetails.ContactName;
+                        this.txtContactName.Text = shipToDetails.ShipToContact;
                         this.txtAccountNumber.Text = shipToDetails.AccountNumber;
 
-                        this.ShiptoNumbertxt.Text = shipToDetails.ErpCode;
+                        this.ShiptoNumbertxt.Text = shipToDetails.ShipToCode;
 
-                        this.ShiptoNameTxt.Text = shipToDetails.ShipWarehouseName;
-                        this.ShiptoNamelbl.Text = shipToDetails.ShipWarehouseName;
+                        this.ShiptoNameTxt.Text = shipToDetails.ShipToName;
+                        this.ShiptoNamelbl.Text = shipToDetails.ShipToName;
                         this.instructionstxt.Text = shipToDetails.ExtendedInstructions;
 
                         this.cmbShippingMethod.Text = shipToDetails.ShippingMethod;
@@ -174,6 +175,14 @@ namespace SFAClient
 
             this.cmbShippingMethod.Text = "USPS-Regular parcel";
 
+        }
+
+        /// <summary>
+        /// Shows a ship-to that is not stored yet: its number is generated when it is saved.
+        /// </summary>
+        private void Loaddefault()
+        {
+            this.ShiptoNumbertxt.Text = "Auto-Generated";
         }
 
         private void btnOk_Click(object sender, EventArgs e)
@@ -267,20 +276,20 @@ namespace SFAClient
             this.Opacity = .95;
             // Apostrophes are stripped before comparing, so text that differs only by quotes
             // counts as unchanged.
-            if (shiptoAddress1.Text.ToString().Trim().Replace("'", "") != (customerShipTo.ShipAddress1) ||
-                shiptoAddress2.Text.ToString().Trim().Replace("'", "") != (customerShipTo.ShipAddress2) ||
-                City.Text.Trim().Replace("'", "") != (customerShipTo.ShipCity) ||
-                State.Text.Trim().Replace("'", "") != (customerShipTo.ShipState) ||
-                Country.Text.Trim().Replace("'", "") != (customerShipTo.ShipCountry) ||
-                Zip.Text.Trim().Replace("'", "") != (customerShipTo.ShipZip) ||
-                Email1.Text.Trim().Replace("'", "") != (customerShipTo.ContactEmail1 == null ? "" : customerShipTo.ContactEmail1) ||
+            if (shiptoAddress1.Text.ToString().Trim().Replace("'", "") != (customerShipTo.ShipToAddress1) ||
+                shiptoAddress2.Text.ToString().Trim().Replace("'", "") != (customerShipTo.ShipToAddress2) ||
+                City.Text.Trim().Replace("'", "") != (customerShipTo.ShipToCity) ||
+                State.Text.Trim().Replace("'", "") != (customerShipTo.ShipToProvince) ||
+                Country.Text.Trim().Replace("'", "") != (customerShipTo.ShipToCountry) ||
+                Zip.Text.Trim().Replace("'", "") != (customerShipTo.ShipToPostalCode) ||
+                Email1.Text.Trim().Replace("'", "") != (customerShipTo.ShipToEmail == null ? "" : customerShipTo.ShipToEmail) ||
                 Email2.Text.Trim().Replace("'", "") != (customerShipTo.ContactEmail2 == null ? "" : customerShipTo.ContactEmail2) ||
                 Emailinstrunction.Text.Trim().Replace("'", "") != (customerShipTo.EmailInstructions == null ? "" : customerShipTo.EmailInstructions) ||
-                txtContactName.Text.Trim().Replace("'", "") != (customerShipTo.ContactName == null ? "" : customerShipTo.ContactName) ||
+                txtContactName.Text.Trim().Replace("'", "") != (customerShipTo.ShipToContact == null ? "" : customerShipTo.ShipToContact) ||
                 instructionstxt.Text.Trim().Replace("'", "") != (customerShipTo.ExtendedInstructions == null ? "" : customerShipTo.ExtendedInstructions)
                 || txtShipToReference.Text.Trim().Replace("'", "") != (customerShipTo.ShippingReference == null ? "" : customerShipTo.ShippingReference)
                 || cmbShippingMethod.Text.Trim().Replace("'", "") != (customerShipTo.ShippingMethod == null ? "" : customerShipTo.ShippingMethod)
-                || ShiptoNamelbl.Text.Trim().Replace("'", "") != (customerShipTo.ShipWarehouseName)
+                || ShiptoNamelbl.Text.Trim().Replace("'", "") != (customerShipTo.ShipToName)
              || txtAccountNumber.Text.Trim().Replace("'", "") != (customerShipTo.AccountNumber == null ? "" : customerShipTo.AccountNumber))
             {
                 // Opacity drops to .95 during the check and returns to 1 only when a change is
@@ -296,55 +305,55 @@ namespace SFAClient
         private int? AddShipTo(int flage)
         {
             int? msg;
-            CustomerShipTo objCustomerShipTo = new CustomerShipTo(ShipToId);
+            ShipToEntity objCustomerShipTo = new ShipToEntity(ShipToId, CustomerId, CompanyId);
 
-            objCustomerShipTo.CustomerID = CustomerId;
-            objCustomerShipTo.CompanyID = CompanyId;
+            objCustomerShipTo.CustomerId = CustomerId;
+            objCustomerShipTo.CompanyId = CompanyId;
 
             if (ShiptoNamelbl.Text != null)
-                objCustomerShipTo.ShipWarehouseName = ShiptoNamelbl.Text.Trim();
+                objCustomerShipTo.ShipToName = ShiptoNamelbl.Text.Trim();
 
             // An empty name falls back to the country, then to "Others" if the country is empty
             // too.
             if (ShiptoNamelbl.Text == string.Empty)
             {
                 ShiptoNamelbl.Text = Country.Text;
-                objCustomerShipTo.ShipWarehouseName = ShiptoNamelbl.Text.Trim().Replace("'", "");
+                objCustomerShipTo.ShipToName = ShiptoNamelbl.Text.Trim().Replace("'", "");
             }
 
             if (ShiptoNamelbl.Text == string.Empty)
             {
                 ShiptoNamelbl.Text = "Others";
-                objCustomerShipTo.ShipWarehouseName = ShiptoNamelbl.Text.Trim().Replace("'", "");
+                objCustomerShipTo.ShipToName = ShiptoNamelbl.Text.Trim().Replace("'", "");
             }
 
             // Blank address, city, state and zip fields leave the entity's value untouched rather
             // than clearing it.
             if (shiptoAddress1.Text.ToString().Trim() != string.Empty)
-                objCustomerShipTo.ShipAddress1 = shiptoAddress1.Text.ToString().Trim();
+                objCustomerShipTo.ShipToAddress1 = shiptoAddress1.Text.ToString().Trim();
 
             if (shiptoAddress2.Text.ToString().Trim() != string.Empty)
-                objCustomerShipTo.ShipAddress2 = shiptoAddress2.Text.ToString().Trim();
+                objCustomerShipTo.ShipToAddress2 = shiptoAddress2.Text.ToString().Trim();
 
             if (City.Text.Trim() != string.Empty)
-                objCustomerShipTo.ShipCity = City.Text.Trim();
+                objCustomerShipTo.ShipToCity = City.Text.Trim();
 
             if (State.Text.Trim() != string.Empty)
-                objCustomerShipTo.ShipState = State.Text.Trim();
+                objCustomerShipTo.ShipToProvince = State.Text.Trim();
 
             if (Country.Text.Trim() != string.Empty)
-                objCustomerShipTo.ShipCountry = Country.Text.Trim().Replace("'", "");
+                objCustomerShipTo.ShipToCountry = Country.Text.Trim().Replace("'", "");
             else
-                objCustomerShipTo.ShipCountry = "No Assigned";
+                objCustomerShipTo.ShipToCountry = "No Assigned";
 
             if (Zip.Text.Trim() != string.Empty)
-                objCustomerShipTo.ShipZip = Zip.Text.Trim();
+                objCustomerShipTo.ShipToPostalCode = Zip.Text.Trim();
 
             if (Email1.Text.Trim() != string.Empty)
-                objCustomerShipTo.ContactEmail1 = Email1.Text.Trim();
+                objCustomerShipTo.ShipToEmail = Email1.Text.Trim();
 
             else
-                objCustomerShipTo.ContactEmail1 = "";
+                objCustomerShipTo.ShipToEmail = "";
 
             if (Email2.Text.Trim() != string.Empty)
                 objCustomerShipTo.ContactEmail2 = Email2.Text.Trim();
@@ -353,10 +362,10 @@ namespace SFAClient
                 objCustomerShipTo.ContactEmail2 = "";
 
             if (txtContactName.Text.Trim() != string.Empty)
-                objCustomerShipTo.ContactName = txtContactName.Text.Trim();
+                objCustomerShipTo.ShipToContact = txtContactName.Text.Trim();
 
             else
-                objCustomerShipTo.ContactName = "";
+                objCustomerShipTo.ShipToContact = "";
 
             if (Emailinstrunction.Text.Trim() != string.Empty)
                 objCustomerShipTo.EmailInstructions = Emailinstrunction.Text.Trim();
@@ -374,14 +383,14 @@ namespace SFAClient
             {
                 if (ShiptoNumbertxt.Text != "Auto-Generated" && ShiptoNumbertxt.Text != string.Empty)
                 {
-                    objCustomerShipTo.ErpCode = ShiptoNumbertxt.Text;
+                    objCustomerShipTo.ShipToCode = ShiptoNumbertxt.Text;
                 }
             }
             // The ERP code is taken whenever the box has a real value, visible or not, so the
             // visibility check above adds nothing.
             if (ShiptoNumbertxt.Text != "Auto-Generated" && ShiptoNumbertxt.Text != string.Empty)
             {
-                objCustomerShipTo.ErpCode = ShiptoNumbertxt.Text;
+                objCustomerShipTo.ShipToCode = ShiptoNumbertxt.Text;
             }
 
             if (txtAccountNumber.Text != "")
@@ -401,7 +410,7 @@ namespace SFAClient
             {
                 if (ShiptoNumbertxt.Text != "Auto-Generated" && ShiptoNumbertxt.Text != string.Empty)
                 {
-                    objCustomerShipTo.ErpCode = ShiptoNumbertxt.Text;
+                    objCustomerShipTo.ShipToCode = ShiptoNumbertxt.Text;
                 }
             }
             if (txtShipToReference.Text == "")
@@ -430,34 +439,34 @@ namespace SFAClient
             // Id 0 is passed here and its Id becomes the return value and, for a new record, the
             // new ShipToId.
             var objShipTo = DataAccessLayer.GetCustomerShipTo(0);
-            if (objCustomerShipTo.IsNew)
+            if (flage == 1)
             {
-                ShipToId = objShipTo.Id;
+                ShipToId = objShipTo.ShipToId;
                 if (CustomerId != 0)
                 {
                     // The new ship-to becomes the customer's default only when the setting is
                     // exactly "Yes" and no default is set yet.
                     string updateDefaultFlagForShipTo = ConfigurationManager.AppSettings["AutoDefaultFlagForShipTo"];
                     var objCustomerShipTo2 = DataAccessLayer.GetCustomerShipTo(ShipToId);
-                    if (objCustomerShipTo2.Id == ShipToId)
+                    if (objCustomerShipTo2.ShipToId == ShipToId)
                     {
                         // For a value of 0 the null check is always false, so only the zero test
                         // counts.
                         int CId = int.Parse(objCustomerShipTo2.CustomerId.ToString());
                         if (CId != null && CId != 0)
                         {
-                            var objCustomer = DataAccessLayer.GetCustomerShipTo(CId);
+                            var objCustomer = objCustomerShipTo2.Customer;
 
                             if ((objCustomer.DefaultShipToId == "" || objCustomer.DefaultShipToId == null) && updateDefaultFlagForShipTo == "Yes")
                             {
-                                objCustomer.DefaultShipToId = objCustomerShipTo2.Id.ToString();
+                                objCustomer.DefaultShipToId = objCustomerShipTo2.ShipToId.ToString();
                                 DataAccessLayer.UpdateCustomerShipTo(objCustomer);
                             }
                         }
                     }
                 }
             }
-            msg = objShipTo.Id;
+            msg = objShipTo.ShipToId;
             return msg;
         }
 

@@ -1,0 +1,80 @@
+using System;
+using System.Diagnostics;
+using System.Net;
+using System.Windows.Forms;
+using SFAClient;
+using Telerik.WinControls.Primitives;
+using Telerik.WinControls.QuickStart;
+using Telerik.WinControls.UI;
+using Xunit;
+using ArrowDirection = Telerik.WinControls.ArrowDirection;
+
+namespace BackEnd.Tests
+{
+    public class DialogTests
+    {
+        [Fact]
+        public void CustomDialogNoButtonEndsItWithNo()
+        {
+            using (var dialog = new frmCustomDialog())
+            {
+                dialog.Show();
+                Ui.DoEvents();
+
+                Ui.Field<RadButton>(dialog, "btnNO").PerformClick();
+
+                Assert.Equal(DialogResult.No, dialog.DialogResult);
+            }
+        }
+
+        [Fact]
+        public void CrudNavigatorRaisesNewClickWhenNewIsClicked()
+        {
+            using (var form = new Form())
+            {
+                var navigator = new CRUDNavigator();
+                form.Controls.Add(navigator);
+                form.Show();
+                Ui.DoEvents();
+                int newClicks = 0;
+                navigator.NewClick += (sender, e) => newClicks++;
+
+                navigator.rbtnNew.PerformClick();
+
+                Assert.Equal(1, newClicks);
+            }
+        }
+
+        [Fact]
+        public void DownloadProcessClosesItselfAfterItsTick()
+        {
+            using (var webClient = new WebClient())
+            {
+                var form = new frmDownloadProcess(webClient, "SFA");
+                form.Show();
+                Ui.DoEvents();
+                Assert.Equal("Connecting to server please wait", Ui.Field<RadLabel>(form, "lblConnection").Text);
+
+                Stopwatch wait = Stopwatch.StartNew();
+                while (!form.IsDisposed && wait.ElapsedMilliseconds < 5000)
+                    Ui.DoEvents();
+
+                Assert.True(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void SplitterArrowFollowsSplitterArrowDirection()
+        {
+            using (var splitter = new QsfSplitter())
+            {
+                var arrow = Ui.Field<ArrowPrimitive>(splitter, "arrow");
+                Assert.Equal(ArrowDirection.Down, splitter.SplitterArrowDirection);
+
+                splitter.SplitterArrowDirection = ArrowDirection.Left;
+
+                Assert.Equal(ArrowDirection.Left, arrow.Direction);
+            }
+        }
+    }
+}

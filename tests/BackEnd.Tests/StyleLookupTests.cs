@@ -1,0 +1,186 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Mono.Data.Sqlite;
+using RENDATIA.DAL;
+using RENDATIA.DAL.EntityClasses;
+using SFAClient;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace BackEnd.Tests
+{
+    public class StyleLookupTests
+    {
+        /// <summary>
+        /// Industries APP (Apparel) and PRO (Promotional); a company with two catalogues; styles of
+        /// both industries for the first catalogue and one for the second. Returns the catalogues.
+        /// </summary>
+        private static CatalogEntity[] Seed(TestDatabase db, out CompanyEntity company)
+        {
+            company = new CompanyEntity { CompanyName = "Acme", CompanyCode = "ACM" };
+            CatalogEntity first = new CatalogEntity { CatalogCode = "C1", CatalogDescription = "Spring" };
+            CatalogEntity second = new CatalogEntity { CatalogCode = "C2", CatalogDescription = "Autumn" };
+            first.Company = company;
+            second.Company = company;
+            using (var adapter = db.Adapter())
+            {
+                adapter.SaveEntity(company);
+                adapter.SaveEntity(new IndustryEntity { IndustryCode = "APP", IndustryDescription = "Apparel" });
+                adapter.SaveEntity(new IndustryEntity { IndustryCode = "PRO", IndustryDescription = "Promotional" });
+            }
+            AddStyle("Polo", "APP", first.CatalogId);
+            AddStyle("Crew", "APP", first.CatalogId);
+            AddStyle("V-Neck", "APP", first.CatalogId);
+            AddStyle("Mug", "PRO", first.CatalogId);
+            AddStyle("Hoodie", "APP", second.CatalogId);
+            return new[] { first, second };
+        }
+
+        private static void AddStyle(string name, string industryCode, int catalogId)
+        {
+            using (var connection = new SqliteConnection(DataBlocks.DefaultConnectionString))
+            using (var command = connection.CreateCommand())
+            {
+                connection.Open();
+                command.CommandText = "INSERT INTO \"CatalogStyles\" (\"StyleName\", \"IndustryCode\", \"CatalogId\") VALUES (@name, @industry, @catalog)";
+                command.Parameters.AddWithValue("@name", name);
+                command.Parameters.AddWithValue("@industry", industryCode);
+                command.Parameters.AddWithValue("@catalog", catalogId);
+                command.ExecuteNonQuery();
+            }
+        }
+
+        private static List<string> ComboStyles(frmStyleLookup lookup)
+        {
+            var combo = Ui.Field<RadComboBox>(lookup, "RadComboBoxStyles");
+            return combo.Items.Cast<object>().Select(i => combo.GetItemText(i)).ToList();
+        }
+
+        private static List<string> GridStyles(frmStyleLookup lookup)
+        {
+            var grid = Ui.Field<RadGridView>(lookup, "_gridStyle");
+            return grid.Rows.Select(r => r.Cells["StyleName"].Value.ToString()).ToList();
+        }
+
+        /// <summary>Double-clicks the row's style cell the way a user does: the click makes it current.</summary>
+        private static void DoubleClickRow(RadGridView grid, int rowIndex)
+        {
+            grid.CurrentCell = grid["StyleName", rowIndex];
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["StyleName"].Index, rowIndex) });
+        }
+
+        [Fact]
+        public void MenuOpensLookupOfTheIndustrysStylesAndDoubleClickPicksOne()
+        {
+            using (var db = new TestDatabase())
+            using (var main = new frmMain("", ""))
+            {
+                CompanyEntity company;
+                Seed(db, out company);
+                main.GlobalCompanyId = company.CompanyId;
+
+                frmStyleLookup opened = null;
+                string title = null;
+                List<string> combo = null, grid = null;
+                LookupDialogs.Inspecting<frmStyleLookup>(() => Ui.Call(main, "MenuStyleLookup_Click", null, EventArgs.Empty), lookup =>
+                {
+                    opened = lookup;
+                    title = lookup.Text;
+                    combo = ComboStyles(lookup);
+                    grid = GridStyles(lookup);
+                    DoubleClickRow(Ui.Field<RadGridView>(lookup, "_gridStyle"), 1);
+                });
+
+                Assert.Equal("Apparel Styles", title);
+                Assert.Equal(new[] { "Crew", "Polo", "V-Neck" }, combo);
+                Assert.Equal(new[] { "Crew", "Polo", "V-Neck" }, grid);
+                Assert.Equal("Polo", opened.gvSelectedStyle.Cells["StyleName"].Value);
+                Assert.False(opened.Visible);
+            }
+        }
+
+        [Fact]
+        public void CompanyWithoutCatalogueIsToldSoAndNoLookupOpens()
+        {
+            using (var db = new TestDatabase())
+            using (var main = new frmMain("", ""))
+            {
+                CompanyEntity company = new CompanyEntity { CompanyName = "Empty", CompanyCode = "EMP" };
+                using (var adapter = db.Adapter())
+                {
+                    adapter.SaveEntity(company);
+                }
+                main.GlobalCompanyId = company.CompanyId;
+
+                List<string> messages = Ui.ClosingMessageBoxes(() => Ui.Call(main, "MenuStyleLookup_Click", null, EventArgs.Empty));
+
+                Assert.Single(messages);
+                Assert.Contains("The selected company has no catalogue.", messages[0]);
+                Assert.Empty(Application.OpenForms.OfType<frmStyleLookup>());
+            }
+        }
+
+        [Fact]
+        public void LookupListsTheGivenCatalogueAndIndustryOnly()
+        {
+            using (var db = new TestDatabase())
+            {
+                CompanyEntity company;
+                CatalogEntity[] catalogues = Seed(db, out company);
+                using (var lookup = new frmStyleLookup(catalogues[0].CatalogId, "PRO"))
+                {
+                    lookup.Show();
+                    Ui.DoEvents();
+
+                    Assert.Equal("Promotional Styles", lookup.Text);
+                    Assert.Equal(new[] { "Mug" }, GridStyles(lookup));
+                    Assert.Equal("Mug", Ui.Field<RadComboBox>(lookup, "RadComboBoxStyles").Text);
+                }
+            }
+        }
+
+        [Fact]
+        public void IndustryCodeWithQuoteIsMatchedAsText()
+        {
+            using (var db = new TestDatabase())
+            {
+                CompanyEntity company;
+                CatalogEntity[] catalogues = Seed(db, out company);
+                AddStyle("Tie", "O'B", catalogues[1].CatalogId);
+                using (var lookup = new frmStyleLookup(catalogues[1].CatalogId, "O'B"))
+                {
+                    lookup.Show();
+                    Ui.DoEvents();
+
+                    Assert.Equal("Style Lookup", lookup.Text);
+                    Assert.Equal(new[] { "Tie" }, GridStyles(lookup));
+                }
+            }
+        }
+
+        [Fact]
+        public void DoubleClickOnHeaderKeepsLookupOpen()
+        {
+            using (var db = new TestDatabase())
+            {
+                CompanyEntity company;
+                CatalogEntity[] catalogues = Seed(db, out company);
+                using (var lookup = new frmStyleLookup(catalogues[0].CatalogId, "APP"))
+                {
+                    lookup.Show();
+                    Ui.DoEvents();
+                    var grid = Ui.Field<RadGridView>(lookup, "_gridStyle");
+
+                    Ui.Call(lookup, "_gridStyle_CellClick", grid, new GridViewCellEventArgs(-1, grid.Columns["StyleName"].Index));
+
+                    Assert.Null(lookup.gvSelectedStyle);
+                    Assert.True(lookup.Visible);
+                }
+            }
+        }
+    }
+}
