@@ -147,6 +147,7 @@ namespace SFAClient
             this.ShiptoNumbertxt.Name = "ShiptoNumbertxt";
             this.ShiptoNumbertxt.Size = new System.Drawing.Size(150, 20);
             this.ShiptoNumbertxt.TabIndex = 2;
+            this.ShiptoNumbertxt.TabStop = false;
             this.ShiptoNumbertxt.Text = "Auto-Generated";
             // 
             // groupBox1
@@ -425,8 +426,8 @@ namespace SFAClient
             // 
             // frmShipTo
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.ClientSize = new System.Drawing.Size(474, 380);
             this.Controls.Add(this.ShiptoName);
             this.Controls.Add(this.ShipToNumberTitle);
