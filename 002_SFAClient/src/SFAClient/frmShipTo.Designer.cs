@@ -109,7 +109,7 @@ namespace SFAClient
             // 
             this.ShiptoName.Controls.Add(this.ShiptoNamelbl);
             this.ShiptoName.Controls.Add(this.ShiptoNameTxt);
-            this.ShiptoName.Location = new System.Drawing.Point(160, 18);
+            this.ShiptoName.Location = new System.Drawing.Point(115, 18);
             this.ShiptoName.Name = "ShiptoName";
             this.ShiptoName.Size = new System.Drawing.Size(150, 20);
             this.ShiptoName.TabIndex = 0;
@@ -145,7 +145,7 @@ namespace SFAClient
             // 
             this.ShiptoNumbertxt.Location = new System.Drawing.Point(300, 18);
             this.ShiptoNumbertxt.Name = "ShiptoNumbertxt";
-            this.ShiptoNumbertxt.Size = new System.Drawing.Size(150, 20);
+            this.ShiptoNumbertxt.Size = new System.Drawing.Size(100, 20);
             this.ShiptoNumbertxt.TabIndex = 2;
             this.ShiptoNumbertxt.TabStop = false;
             this.ShiptoNumbertxt.Text = "Auto-Generated";
@@ -176,9 +176,9 @@ namespace SFAClient
             this.groupBox1.Controls.Add(this.Emailinstrunction);
             this.groupBox1.Controls.Add(this.lblInstructions);
             this.groupBox1.Controls.Add(this.instructionstxt);
-            this.groupBox1.Location = new System.Drawing.Point(12, 44);
+            this.groupBox1.Location = new System.Drawing.Point(12, 40);
             this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(450, 228);
+            this.groupBox1.Size = new System.Drawing.Size(357, 228);
             this.groupBox1.TabIndex = 3;
             this.groupBox1.TabStop = false;
             this.groupBox1.Text = "Address";
@@ -195,12 +195,12 @@ namespace SFAClient
             // 
             this.txtAccountNumber.Location = new System.Drawing.Point(120, 18);
             this.txtAccountNumber.Name = "txtAccountNumber";
-            this.txtAccountNumber.Size = new System.Drawing.Size(105, 20);
+            this.txtAccountNumber.Size = new System.Drawing.Size(88, 20);
             this.txtAccountNumber.TabIndex = 1;
             // 
             // lblContactName
             // 
-            this.lblContactName.Location = new System.Drawing.Point(235, 20);
+            this.lblContactName.Location = new System.Drawing.Point(214, 20);
             this.lblContactName.Name = "lblContactName";
             this.lblContactName.Size = new System.Drawing.Size(46, 18);
             this.lblContactName.TabIndex = 2;
@@ -208,9 +208,9 @@ namespace SFAClient
             // 
             // txtContactName
             // 
-            this.txtContactName.Location = new System.Drawing.Point(310, 18);
+            this.txtContactName.Location = new System.Drawing.Point(262, 18);
             this.txtContactName.Name = "txtContactName";
-            this.txtContactName.Size = new System.Drawing.Size(130, 20);
+            this.txtContactName.Size = new System.Drawing.Size(85, 20);
             this.txtContactName.TabIndex = 3;
             // 
             // lblAddress1
@@ -225,7 +225,7 @@ namespace SFAClient
             // 
             this.shiptoAddress1.Location = new System.Drawing.Point(120, 41);
             this.shiptoAddress1.Name = "shiptoAddress1";
-            this.shiptoAddress1.Size = new System.Drawing.Size(320, 20);
+            this.shiptoAddress1.Size = new System.Drawing.Size(227, 20);
             this.shiptoAddress1.TabIndex = 5;
             // 
             // lblAddress2
@@ -240,7 +240,7 @@ namespace SFAClient
             // 
             this.shiptoAddress2.Location = new System.Drawing.Point(120, 64);
             this.shiptoAddress2.Name = "shiptoAddress2";
-            this.shiptoAddress2.Size = new System.Drawing.Size(320, 20);
+            this.shiptoAddress2.Size = new System.Drawing.Size(227, 20);
             this.shiptoAddress2.TabIndex = 7;
             // 
             // lblCity
@@ -255,12 +255,12 @@ namespace SFAClient
             // 
             this.City.Location = new System.Drawing.Point(120, 87);
             this.City.Name = "City";
-            this.City.Size = new System.Drawing.Size(105, 20);
+            this.City.Size = new System.Drawing.Size(88, 20);
             this.City.TabIndex = 9;
             // 
             // lblState
             // 
-            this.lblState.Location = new System.Drawing.Point(235, 89);
+            this.lblState.Location = new System.Drawing.Point(214, 89);
             this.lblState.Name = "lblState";
             this.lblState.Size = new System.Drawing.Size(33, 18);
             this.lblState.TabIndex = 10;
@@ -268,9 +268,9 @@ namespace SFAClient
             // 
             // State
             // 
-            this.State.Location = new System.Drawing.Point(310, 87);
+            this.State.Location = new System.Drawing.Point(262, 87);
             this.State.Name = "State";
-            this.State.Size = new System.Drawing.Size(130, 20);
+            this.State.Size = new System.Drawing.Size(85, 20);
             this.State.TabIndex = 11;
             // 
             // lblZip
@@ -285,12 +285,12 @@ namespace SFAClient
             // 
             this.Zip.Location = new System.Drawing.Point(120, 110);
             this.Zip.Name = "Zip";
-            this.Zip.Size = new System.Drawing.Size(105, 20);
+            this.Zip.Size = new System.Drawing.Size(88, 20);
             this.Zip.TabIndex = 13;
             // 
             // lblCountry
             // 
-            this.lblCountry.Location = new System.Drawing.Point(235, 112);
+            this.lblCountry.Location = new System.Drawing.Point(214, 112);
             this.lblCountry.Name = "lblCountry";
             this.lblCountry.Size = new System.Drawing.Size(46, 18);
             this.lblCountry.TabIndex = 14;
@@ -298,9 +298,9 @@ namespace SFAClient
             // 
             // Country
             // 
-            this.Country.Location = new System.Drawing.Point(310, 110);
+            this.Country.Location = new System.Drawing.Point(262, 110);
             this.Country.Name = "Country";
-            this.Country.Size = new System.Drawing.Size(130, 20);
+            this.Country.Size = new System.Drawing.Size(85, 20);
             this.Country.TabIndex = 15;
             // 
             // lblEmail1
@@ -315,7 +315,7 @@ namespace SFAClient
             // 
             this.Email1.Location = new System.Drawing.Point(120, 133);
             this.Email1.Name = "Email1";
-            this.Email1.Size = new System.Drawing.Size(320, 20);
+            this.Email1.Size = new System.Drawing.Size(227, 20);
             this.Email1.TabIndex = 17;
             // 
             // lblEmail2
@@ -330,7 +330,7 @@ namespace SFAClient
             // 
             this.Email2.Location = new System.Drawing.Point(120, 156);
             this.Email2.Name = "Email2";
-            this.Email2.Size = new System.Drawing.Size(320, 20);
+            this.Email2.Size = new System.Drawing.Size(227, 20);
             this.Email2.TabIndex = 19;
             // 
             // lblEmailInstructions
@@ -345,7 +345,7 @@ namespace SFAClient
             // 
             this.Emailinstrunction.Location = new System.Drawing.Point(120, 179);
             this.Emailinstrunction.Name = "Emailinstrunction";
-            this.Emailinstrunction.Size = new System.Drawing.Size(320, 20);
+            this.Emailinstrunction.Size = new System.Drawing.Size(227, 20);
             this.Emailinstrunction.TabIndex = 21;
             // 
             // lblInstructions
@@ -360,7 +360,7 @@ namespace SFAClient
             // 
             this.instructionstxt.Location = new System.Drawing.Point(120, 202);
             this.instructionstxt.Name = "instructionstxt";
-            this.instructionstxt.Size = new System.Drawing.Size(320, 20);
+            this.instructionstxt.Size = new System.Drawing.Size(227, 20);
             this.instructionstxt.TabIndex = 23;
             // 
             // groupBox2
@@ -369,9 +369,9 @@ namespace SFAClient
             this.groupBox2.Controls.Add(this.txtShipToReference);
             this.groupBox2.Controls.Add(this.lblShippingMethod);
             this.groupBox2.Controls.Add(this.cmbShippingMethod);
-            this.groupBox2.Location = new System.Drawing.Point(12, 278);
+            this.groupBox2.Location = new System.Drawing.Point(12, 272);
             this.groupBox2.Name = "groupBox2";
-            this.groupBox2.Size = new System.Drawing.Size(450, 50);
+            this.groupBox2.Size = new System.Drawing.Size(357, 70);
             this.groupBox2.TabIndex = 4;
             this.groupBox2.TabStop = false;
             this.groupBox2.Text = "Shipping";
@@ -388,27 +388,27 @@ namespace SFAClient
             // 
             this.txtShipToReference.Location = new System.Drawing.Point(120, 20);
             this.txtShipToReference.Name = "txtShipToReference";
-            this.txtShipToReference.Size = new System.Drawing.Size(105, 20);
+            this.txtShipToReference.Size = new System.Drawing.Size(227, 20);
             this.txtShipToReference.TabIndex = 1;
             // 
             // lblShippingMethod
             // 
-            this.lblShippingMethod.Location = new System.Drawing.Point(235, 22);
+            this.lblShippingMethod.Location = new System.Drawing.Point(10, 45);
             this.lblShippingMethod.Name = "lblShippingMethod";
-            this.lblShippingMethod.Size = new System.Drawing.Size(45, 18);
+            this.lblShippingMethod.Size = new System.Drawing.Size(90, 18);
             this.lblShippingMethod.TabIndex = 2;
-            this.lblShippingMethod.Text = "Ship Via";
+            this.lblShippingMethod.Text = "Shipping Method";
             // 
             // cmbShippingMethod
             // 
-            this.cmbShippingMethod.Location = new System.Drawing.Point(310, 20);
+            this.cmbShippingMethod.Location = new System.Drawing.Point(120, 43);
             this.cmbShippingMethod.Name = "cmbShippingMethod";
-            this.cmbShippingMethod.Size = new System.Drawing.Size(130, 21);
+            this.cmbShippingMethod.Size = new System.Drawing.Size(227, 21);
             this.cmbShippingMethod.TabIndex = 3;
             // 
             // btnOk
             // 
-            this.btnOk.Location = new System.Drawing.Point(132, 344);
+            this.btnOk.Location = new System.Drawing.Point(80, 350);
             this.btnOk.Name = "btnOk";
             this.btnOk.Size = new System.Drawing.Size(100, 24);
             this.btnOk.TabIndex = 5;
@@ -417,7 +417,7 @@ namespace SFAClient
             // 
             // btnCancel
             // 
-            this.btnCancel.Location = new System.Drawing.Point(242, 344);
+            this.btnCancel.Location = new System.Drawing.Point(190, 350);
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.Size = new System.Drawing.Size(100, 24);
             this.btnCancel.TabIndex = 6;
