@@ -57,11 +57,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			return _connection;
 		}
 
-		public void OpenConnection()
-		{
-			GetConnection();
-		}
-
 		public void CloseConnection()
 		{
 			if(_connection != null)
@@ -667,7 +662,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				return;
 			}
 			string table = Quote(GetTableName(entity.LLBLGenProEntityName));
-			List<KeyValuePair<string, object>> parameters = new List<KeyValuePair<string, object>>();
+			QueryContext query = new QueryContext();
 			StringBuilder sql = new StringBuilder();
 			IEntityField2 identity = null;
 			if(entity.IsNew)
@@ -686,9 +681,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 						continue;
 					}
 					columns.Add(Quote(field.Name));
-					string name = "@p" + parameters.Count;
-					values.Add(name);
-					parameters.Add(new KeyValuePair<string, object>(name, field.CurrentValue));
+					values.Add(query.AddParameter(field.CurrentValue));
 				}
 				if(columns.Count == 0)
 				{
@@ -708,18 +701,16 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 					{
 						continue;
 					}
-					string name = "@p" + parameters.Count;
-					sets.Add(Quote(field.Name) + " = " + name);
-					parameters.Add(new KeyValuePair<string, object>(name, field.CurrentValue));
+					sets.Add(Quote(field.Name) + " = " + query.AddParameter(field.CurrentValue));
 				}
 				if(sets.Count > 0)
 				{
-					sql.Append("UPDATE ").Append(table).Append(" SET ").Append(string.Join(", ", sets.ToArray())).Append(WherePrimaryKey(entity, parameters));
+					sql.Append("UPDATE ").Append(table).Append(" SET ").Append(string.Join(", ", sets.ToArray())).Append(WherePrimaryKey(entity, query));
 				}
 			}
 			if(sql.Length > 0)
 			{
-				using(DbCommand command = CreateCommand(sql.ToString(), parameters))
+				using(DbCommand command = CreateCommand(sql.ToString(), query.Parameters))
 				{
 					command.ExecuteNonQuery();
 				}
@@ -740,14 +731,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			get { return "SELECT last_insert_rowid()"; }
 		}
 
-		private static string WherePrimaryKey(IEntity2 entity, List<KeyValuePair<string, object>> parameters)
+		private static string WherePrimaryKey(IEntity2 entity, QueryContext query)
 		{
 			List<string> conditions = new List<string>();
 			foreach(IEntityField2 field in entity.PrimaryKeyFields)
 			{
-				string name = "@p" + parameters.Count;
-				conditions.Add(Quote(field.Name) + " = " + name);
-				parameters.Add(new KeyValuePair<string, object>(name, field.DbValue ?? field.CurrentValue));
+				conditions.Add(Quote(field.Name) + " = " + query.AddParameter(field.DbValue ?? field.CurrentValue));
 			}
 			return " WHERE " + string.Join(" AND ", conditions.ToArray());
 		}
@@ -755,9 +744,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <summary>Deletes the entity's row; false when no row had its key.</summary>
 		public bool DeleteEntity(IEntity2 entityToDelete)
 		{
-			List<KeyValuePair<string, object>> parameters = new List<KeyValuePair<string, object>>();
-			string sql = "DELETE FROM " + Quote(GetTableName(entityToDelete.LLBLGenProEntityName)) + WherePrimaryKey(entityToDelete, parameters);
-			using(DbCommand command = CreateCommand(sql, parameters))
+			QueryContext query = new QueryContext();
+			string sql = "DELETE FROM " + Quote(GetTableName(entityToDelete.LLBLGenProEntityName)) + WherePrimaryKey(entityToDelete, query);
+			using(DbCommand command = CreateCommand(sql, query.Parameters))
 			{
 				bool deleted = command.ExecuteNonQuery() > 0;
 				entityToDelete.MarkedForDeletion = deleted;

@@ -464,7 +464,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		/// <summary>Removes an entity from a member collection; the collection unsets the entity's back reference.</summary>
 		protected void PerformRelatedEntityRemoval(IEntityCollection2 collectionToRemoveFrom, IEntity2 entityToRemove, bool signalRelatedEntityManyToOne)
 		{
-			if(collectionToRemoveFrom != null && collectionToRemoveFrom.Contains(entityToRemove))
+			if(collectionToRemoveFrom != null)
 			{
 				collectionToRemoveFrom.Remove(entityToRemove);
 			}

@@ -41,7 +41,13 @@ namespace RENDATIA.DAL.DatabaseSpecific
 		/// <summary>Applies the schema the first time a connection to the database is opened.</summary>
 		protected override void OnConnectionOpened(DbConnection connection)
 		{
-			string database = connection.DataSource + "|" + AppDomain.CurrentDomain.GetData("DataDirectory") + "|" + _connectionString;
+			ApplySchema(connection);
+		}
+
+		/// <summary>Applies the schema to the open connection's database, once per database.</summary>
+		public static void ApplySchema(DbConnection connection)
+		{
+			string database = connection.DataSource + "|" + AppDomain.CurrentDomain.GetData("DataDirectory") + "|" + connection.ConnectionString;
 			lock(_databasesWithSchema)
 			{
 				if(_databasesWithSchema.Contains(database))

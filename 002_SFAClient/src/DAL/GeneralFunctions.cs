@@ -60,16 +60,13 @@ namespace RENDATIA.DAL
         }
 
         /// <summary>
-        /// Opens the database through the data layer's adapter first, so that its schema stands.
+        /// Opens the database, with the data layer's schema applied.
         /// </summary>
         private static SqliteConnection Open(string connectionString)
         {
-            using (DatabaseSpecific.DataAccessAdapter schema = new DatabaseSpecific.DataAccessAdapter(connectionString))
-            {
-                schema.OpenConnection();
-            }
             SqliteConnection connection = new SqliteConnection(connectionString);
             connection.Open();
+            DatabaseSpecific.DataAccessAdapter.ApplySchema(connection);
             return connection;
         }
 
