@@ -43,7 +43,7 @@ namespace BackEnd.Tests
                 main.GlobalCompanyId = acme.CompanyId;
 
                 List<string> listed = null;
-                LookupDialogs.Inspecting<frmCatalogLookup>(() => Ui.Call(main, "MenuCatalogLookup_Click", null, EventArgs.Empty),
+                Ui.Inspecting<frmCatalogLookup>(() => Ui.Call(main, "MenuCatalogLookup_Click", null, EventArgs.Empty),
                     lookup => listed = ListedCatalogues(lookup));
 
                 Assert.Equal(new[] { "Autumn", "Spring" }, listed);
@@ -66,47 +66,6 @@ namespace BackEnd.Tests
                     Assert.Equal(new[] { "Winter" }, ListedCatalogues(lookup));
                 }
             }
-        }
-    }
-
-    /// <summary>Opens dialogs in tests without waiting on them.</summary>
-    internal static class LookupDialogs
-    {
-        /// <summary>
-        /// Runs the action; the first T it shows is handed to inspect and then closed (unless
-        /// inspect closed it). Fails when no T was shown.
-        /// </summary>
-        public static void Inspecting<T>(Action action, Action<T> inspect) where T : Form
-        {
-            bool shown = false;
-            Exception failure = null;
-            using (Timer timer = new Timer { Interval = 50 })
-            {
-                timer.Tick += (sender, e) =>
-                {
-                    T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
-                    if (dialog == null)
-                        return;
-                    timer.Stop();
-                    shown = true;
-                    try
-                    {
-                        inspect(dialog);
-                    }
-                    catch (Exception ex)
-                    {
-                        failure = ex;
-                    }
-                    if (dialog.Visible)
-                        dialog.Close();
-                };
-                timer.Start();
-                action();
-                timer.Stop();
-            }
-            if (failure != null)
-                System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(failure).Throw();
-            Assert.True(shown, typeof(T).Name + " was not shown.");
         }
     }
 }

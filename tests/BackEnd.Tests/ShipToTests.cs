@@ -46,25 +46,17 @@ namespace BackEnd.Tests
                 var customer = SeedCustomer(db);
                 main.GlobalCompanyId = customer.CompanyId;
                 frmShipTo opened = null;
-                using (var timer = new Timer { Interval = 50 })
+                Ui.Inspecting<frmShipTo>(() => Ui.Call(main, "MenuShipTo_Click", null, EventArgs.Empty), dialog =>
                 {
-                    timer.Tick += (sender, e) =>
-                    {
-                        opened = Application.OpenForms.OfType<frmShipTo>().FirstOrDefault(f => f.Visible);
-                        if (opened == null)
-                            return;
-                        timer.Stop();
-                        Type(opened, "shiptoAddress1", "12 Dock Road");
-                        Type(opened, "City", "Leeds");
-                        Type(opened, "State", "West Yorkshire");
-                        Type(opened, "Zip", "LS1 4AP");
-                        Type(opened, "Country", "UK");
-                        Type(opened, "Email1", "goods.in@corner.example");
-                        Ui.Field<RadButton>(opened, "btnOk").PerformClick();
-                    };
-                    timer.Start();
-                    Ui.Call(main, "MenuShipTo_Click", null, EventArgs.Empty);
-                }
+                    opened = dialog;
+                    Type(opened, "shiptoAddress1", "12 Dock Road");
+                    Type(opened, "City", "Leeds");
+                    Type(opened, "State", "West Yorkshire");
+                    Type(opened, "Zip", "LS1 4AP");
+                    Type(opened, "Country", "UK");
+                    Type(opened, "Email1", "goods.in@corner.example");
+                    Ui.Field<RadButton>(opened, "btnOk").PerformClick();
+                });
 
                 Assert.NotEqual(0, opened.ShipToId);
                 Assert.Equal(DialogResult.OK, opened.DialogResult);

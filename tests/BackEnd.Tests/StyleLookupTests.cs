@@ -86,7 +86,7 @@ namespace BackEnd.Tests
                 frmStyleLookup opened = null;
                 string title = null;
                 List<string> combo = null, grid = null;
-                LookupDialogs.Inspecting<frmStyleLookup>(() => Ui.Call(main, "MenuStyleLookup_Click", null, EventArgs.Empty), lookup =>
+                Ui.Inspecting<frmStyleLookup>(() => Ui.Call(main, "MenuStyleLookup_Click", null, EventArgs.Empty), lookup =>
                 {
                     opened = lookup;
                     title = lookup.Text;

@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
+using System.Runtime.ExceptionServices;
 using System.Reflection;
 using System.Windows.Forms;
+using Xunit;
 
 namespace BackEnd.Tests
 {
-    /// <summary>Drives forms in tests: runs pending events, closes the message boxes an action opens, calls private handlers.</summary>
+    /// <summary>Drives forms in tests: runs pending events, closes the message boxes or dialogs an action opens, calls private handlers.</summary>
     public static class Ui
     {
         public static void DoEvents()
@@ -45,6 +48,43 @@ namespace BackEnd.Tests
         {
             FieldInfo field = messageBox.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
             return field == null ? string.Empty : Convert.ToString(field.GetValue(messageBox));
+        }
+
+        /// <summary>
+        /// Runs the action; the first T it shows is handed to inspect and then closed (unless
+        /// inspect closed it). Fails when no T was shown.
+        /// </summary>
+        public static void Inspecting<T>(Action action, Action<T> inspect) where T : Form
+        {
+            bool shown = false;
+            Exception failure = null;
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += (sender, e) =>
+                {
+                    T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                    if (dialog == null)
+                        return;
+                    timer.Stop();
+                    shown = true;
+                    try
+                    {
+                        inspect(dialog);
+                    }
+                    catch (Exception ex)
+                    {
+                        failure = ex;
+                    }
+                    if (dialog.Visible)
+                        dialog.Close();
+                };
+                timer.Start();
+                action();
+                timer.Stop();
+            }
+            if (failure != null)
+                ExceptionDispatchInfo.Capture(failure).Throw();
+            Assert.True(shown, typeof(T).Name + " was not shown.");
         }
 
         /// <summary>Calls a private method of the object, e.g. an event handler.</summary>
