@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Linq.Expressions;
+using System.Reflection;
 using SD.LLBLGen.Pro.ORMSupportClasses;
 
 namespace SD.LLBLGen.Pro.LinqSupportClasses
@@ -51,7 +52,7 @@ namespace SD.LLBLGen.Pro.LinqSupportClasses
 			return GetEnumerator();
 		}
 
-		private List<T> Fetch()
+		private IQueryable<T> Fetch()
 		{
 			if(_adapter == null)
 			{
@@ -59,7 +60,7 @@ namespace SD.LLBLGen.Pro.LinqSupportClasses
 			}
 			IEntityCollection2 collection = _elementCreator.GetFactory(typeof(T)).CreateEntityCollection();
 			_adapter.FetchEntityCollection(collection, null);
-			return collection.Cast<T>().ToList();
+			return collection.Cast<T>().ToList().AsQueryable();
 		}
 
 		/// <summary>Runs a query by putting the fetched rows in place of the data source.</summary>
@@ -100,10 +101,10 @@ namespace SD.LLBLGen.Pro.LinqSupportClasses
 			}
 		}
 
+		/// <summary>Puts a call that fetches the rows, when the query is enumerated, in place of the data source.</summary>
 		private class SourceReplacer : ExpressionVisitor
 		{
 			private readonly DataSource2<T> _source;
-			private IQueryable<T> _rows;
 
 			public SourceReplacer(DataSource2<T> source)
 			{
@@ -114,11 +115,7 @@ namespace SD.LLBLGen.Pro.LinqSupportClasses
 			{
 				if(node.Value == _source)
 				{
-					if(_rows == null)
-					{
-						_rows = _source.Fetch().AsQueryable();
-					}
-					return Expression.Constant(_rows);
+					return Expression.Call(node, typeof(DataSource2<T>).GetMethod("Fetch", BindingFlags.NonPublic | BindingFlags.Instance));
 				}
 				return base.VisitConstant(node);
 			}

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Reflection;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
@@ -42,7 +43,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 
 	/// <summary>Base class of the generated adapter entities.</summary>
 	[Serializable]
-	public abstract class EntityBase2 : IEntity2, ISerializable
+	public abstract class EntityBase2 : IEntity2, ISerializable, IDeserializationCallback
 	{
 		[NonSerialized]
 		private PropertyChangedEventHandler _propertyChanged;
@@ -86,6 +87,26 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			info.AddValue("_fields", _fields, typeof(IEntityFields2));
 			info.AddValue("_isNew", _isNew);
 			info.AddValue("_markedForDeletion", _markedForDeletion);
+		}
+
+		/// <summary>Once the whole graph is deserialized, syncs the foreign key again with each related
+		/// entity on the primary key side; the generated constructor listens to its AfterSave already.</summary>
+		void IDeserializationCallback.OnDeserialization(object sender)
+		{
+			foreach(KeyValuePair<string, object> relatedData in GetRelatedData())
+			{
+				IEntity2 relatedEntity = relatedData.Value as IEntity2;
+				RelationCollection relations = GetRelationsForFieldOfType(relatedData.Key);
+				IEntityRelation relation = relations.Count == 1 ? relations[0] as IEntityRelation : null;
+				if(relatedEntity != null && relation != null && !relation.StartEntityIsPkSide)
+				{
+					if(_syncedEntities == null)
+					{
+						_syncedEntities = new Dictionary<IEntity2, IEntityRelation>();
+					}
+					_syncedEntities[relatedEntity] = relation;
+				}
+			}
 		}
 
 		/// <summary>Ends the deserialization of this entity.</summary>
@@ -327,9 +348,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		#endregion
 
 		#region Relations
+		/// <summary>Gives the relations that the entity type's own static GetRelationsForField gives for the field.</summary>
 		public virtual RelationCollection GetRelationsForFieldOfType(string fieldName)
 		{
-			return new RelationCollection();
+			MethodInfo getRelationsForField = GetType().GetMethod("GetRelationsForField", BindingFlags.Public | BindingFlags.Static, null, new Type[] { typeof(string) }, null);
+			return getRelationsForField == null ? new RelationCollection() : (RelationCollection)getRelationsForField.Invoke(null, new object[] { fieldName });
 		}
 
 		public virtual List<IEntityRelation> GetAllRelations()

@@ -84,6 +84,26 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void DeserializedNewGraphIsSavedWithItsForeignKey()
+        {
+            var company = new CompanyEntity { CompanyName = "Acme" };
+            company.Catalog.Add(new CatalogEntity { CatalogCode = "S26" });
+            var stream = new MemoryStream();
+            new BinaryFormatter().Serialize(stream, company);
+            stream.Position = 0;
+            var copy = (CompanyEntity)new BinaryFormatter().Deserialize(stream);
+
+            using (var db = new TestDatabase())
+            using (var adapter = db.Adapter())
+            {
+                adapter.SaveEntity(copy);
+                var catalogs = new EntityCollection<CatalogEntity>(new CatalogEntityFactory());
+                adapter.FetchEntityCollection(catalogs, copy.GetRelationInfoCatalog());
+                Assert.Equal("S26", Assert.Single(catalogs).CatalogCode);
+            }
+        }
+
+        [Fact]
         public void EntityIsSavedFetchedChangedAndDeleted()
         {
             using (var db = new TestDatabase())
@@ -124,6 +144,24 @@ namespace BackEnd.Tests
                 }
                 Assert.Equal(new[] { "Cap", "Shirt" }, items.Select(i => i.ItemDescription).OrderBy(d => d));
                 Assert.All(items, i => Assert.Equal(first.CompanyId, i.CompanyId));
+            }
+        }
+
+        [Fact]
+        public void CollectionIsFetchedWithManyToManyRelationInfo()
+        {
+            using (var db = new TestDatabase())
+            {
+                CompanyEntity first = SaveCompanyWithCatalogAndItems(db, "First");
+                SaveCompanyWithCatalogAndItems(db, "Second");
+                var cap = new ItemMasterEntity("CAP", first.Catalog[0].CatalogId, first.CompanyId);
+                var companies = new EntityCollection<CompanyEntity>(new CompanyEntityFactory());
+                using (var adapter = db.Adapter())
+                {
+                    adapter.SaveEntity(new ItemListEntity("CAP", 1, 1, 1, cap.CatalogId, cap.CompanyId));
+                    adapter.FetchEntityCollection(companies, cap.GetRelationInfoCompanyCollectionViaItemList());
+                }
+                Assert.Equal("First", Assert.Single(companies).CompanyName);
             }
         }
 
@@ -183,8 +221,9 @@ namespace BackEnd.Tests
                 SaveCompanyWithCatalogAndItems(db, "Second");
                 using (var adapter = db.Adapter())
                 {
-                    var names = new LinqMetaData(adapter).Company.Where(c => c.CompanyName.StartsWith("S")).Select(c => c.CompanyName).ToList();
-                    Assert.Equal(new[] { "Second" }, names);
+                    var query = new LinqMetaData(adapter).Company.Where(c => c.CompanyName.StartsWith("S")).Select(c => c.CompanyName);
+                    adapter.SaveEntity(new CompanyEntity { CompanyName = "Saved later" });
+                    Assert.Equal(new[] { "Second", "Saved later" }, query.ToList());
                 }
             }
         }
