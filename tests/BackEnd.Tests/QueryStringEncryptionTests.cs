@@ -16,7 +16,8 @@ namespace BackEnd.Tests
             var pairs = new NameValueCollection { { "id", "42" }, { "name", "a b" } };
             string named = CryptoQueryStringHandler.EncryptQueryStrings(pairs, "secret");
 
-            Assert.Equal(HttpUtility.UrlEncode(values), values);
+            string longToken = CryptoQueryStringHandler.EncryptQueryStrings(new[] { new string('x', 300) }, "secret");
+            Assert.Equal(HttpUtility.UrlEncode(longToken), longToken);
             Assert.Equal("42&a%20b%26c", CryptoQueryStringHandler.DecryptQueryStrings(values, "secret"));
             Assert.Equal("id=42&name=a%20b", CryptoQueryStringHandler.DecryptQueryStrings(named, "secret"));
             Assert.DoesNotContain("42", CryptoQueryStringHandler.DecryptQueryStrings(named, "other key"));
@@ -40,10 +41,12 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void ModuleRewritesRequestWithEncryptedQuery()
+        public void ModuleRewritesRequestWithEncryptedQueryAndLeavesOtherTokens()
         {
             var pairs = new NameValueCollection { { "id", "42" } };
             Assert.Equal("id=42", RewrittenQuery("q=" + CryptoQueryStringHandler.EncryptQueryStrings(pairs, "secret")));
+            Assert.Equal("q=hello", RewrittenQuery("q=hello"));
+            Assert.Equal("q=" + new string('A', 42), RewrittenQuery("q=" + new string('A', 42)));
         }
     }
 }

@@ -51,23 +51,24 @@ namespace BrariTor.QueryStringEncryption
 		public static string DecryptQueryStrings(string encryptedQueryValues, string keyString)
 		{
 			string base64 = encryptedQueryValues.Replace('-', '+').Replace('_', '/');
-			byte[] token = Convert.FromBase64String(base64.PadRight(base64.Length + (4 - base64.Length % 4) % 4, '='));
-			if (token.Length <= IvLength)
-				return "";
-			using (Aes aes = CreateAes(keyString))
+			try
 			{
-				byte[] iv = new byte[IvLength];
-				Buffer.BlockCopy(token, 0, iv, 0, IvLength);
-				aes.IV = iv;
-				try
+				byte[] token = Convert.FromBase64String(base64.PadRight(base64.Length + (4 - base64.Length % 4) % 4, '='));
+				if (token.Length <= IvLength)
+					return "";
+				using (Aes aes = CreateAes(keyString))
 				{
+					byte[] iv = new byte[IvLength];
+					Buffer.BlockCopy(token, 0, iv, 0, IvLength);
+					aes.IV = iv;
 					using (ICryptoTransform decryptor = aes.CreateDecryptor())
 						return Encoding.UTF8.GetString(decryptor.TransformFinalBlock(token, IvLength, token.Length - IvLength));
 				}
-				catch (CryptographicException)
-				{
-					return "";
-				}
+			}
+			catch (Exception e) when (e is FormatException || e is ArgumentException || e is CryptographicException)
+			{
+				// Not base64, not whole cipher blocks, or not encrypted with this key.
+				return "";
 			}
 		}
 
