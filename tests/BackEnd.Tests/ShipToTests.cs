@@ -83,6 +83,37 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void MenuNewShipToAddsSecondShipToAndKeepsDefault()
+        {
+            using (var db = new TestDatabase())
+            using (var main = new frmMain("Contoso SFA", ""))
+            {
+                var customer = SeedCustomer(db);
+                var first = new ShipToEntity { CustomerId = customer.CustomerId, CompanyId = customer.CompanyId, ShipToAddress1 = "1 Quay" };
+                using (var adapter = db.Adapter())
+                {
+                    adapter.SaveEntity(first);
+                    customer.DefaultShipToId = first.ShipToId.ToString();
+                    adapter.SaveEntity(customer);
+                }
+                main.GlobalCompanyId = customer.CompanyId;
+                Ui.Inspecting<frmShipTo>(() => Ui.Field<ToolStripMenuItem>(main, "menuNewShipTo").PerformClick(), dialog =>
+                {
+                    Assert.Equal(0, dialog.ShipToId);
+                    Type(dialog, "shiptoAddress1", "12 Dock Road");
+                    Type(dialog, "Email1", "goods.in@corner.example");
+                    Ui.Field<RadButton>(dialog, "btnOk").PerformClick();
+                });
+
+                Assert.Equal(new[] { "1 Quay", "12 Dock Road" }, StoredShipTos(db).Select(s => s.ShipToAddress1).OrderBy(a => a));
+                var stored = new CustomerEntity(customer.CustomerId, customer.CompanyId);
+                using (var adapter = db.Adapter())
+                    adapter.FetchEntity(stored);
+                Assert.Equal(first.ShipToId.ToString(), stored.DefaultShipToId);
+            }
+        }
+
+        [Fact]
         public void ExistingShipToFillsFieldsAndSavesAsUpdate()
         {
             using (var db = new TestDatabase())

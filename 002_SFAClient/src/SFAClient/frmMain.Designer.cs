@@ -35,6 +35,7 @@ namespace SFAClient
             this.menuCatalogLookup = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStyleLookup = new System.Windows.Forms.ToolStripMenuItem();
             this.menuShipTo = new System.Windows.Forms.ToolStripMenuItem();
+            this.menuNewShipTo = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -56,6 +57,7 @@ namespace SFAClient
             this.menuCatalogLookup,
             this.menuStyleLookup,
             this.menuShipTo,
+            this.menuNewShipTo,
             this.menuDashboard,
             this.menuRegistration,
             this.menuOrderReport});
@@ -125,6 +127,13 @@ namespace SFAClient
             this.menuShipTo.Text = "Ship &To";
             this.menuShipTo.Click += new System.EventHandler(this.MenuShipTo_Click);
             // 
+            // menuNewShipTo
+            // 
+            this.menuNewShipTo.Name = "menuNewShipTo";
+            this.menuNewShipTo.Tag = "frmShipTo";
+            this.menuNewShipTo.Text = "&New Ship To";
+            this.menuNewShipTo.Click += new System.EventHandler(this.MenuShipTo_Click);
+            // 
             // frmMain
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -156,5 +165,6 @@ namespace SFAClient
         private System.Windows.Forms.ToolStripMenuItem menuCatalogLookup;
         private System.Windows.Forms.ToolStripMenuItem menuStyleLookup;
         private System.Windows.Forms.ToolStripMenuItem menuShipTo;
+        private System.Windows.Forms.ToolStripMenuItem menuNewShipTo;
     }
 }

@@ -189,7 +189,8 @@ namespace SFAClient
 
         /// <summary>
         /// Opens the ship-to editor for the selected company's first customer: its first ship-to,
-        /// or a new one when it has none; says so when the company has no customer.
+        /// or a new one when it has none or when "New Ship To" was chosen; says so when the company
+        /// has no customer.
         /// </summary>
         private void MenuShipTo_Click(object sender, EventArgs e)
         {
@@ -205,7 +206,7 @@ namespace SFAClient
                 RadMessageBox.Show(this, "The selected company has no customer.", "Ship To", MessageBoxButtons.OK, RadMessageIcon.Info);
                 return;
             }
-            int shipToId = customers[0].ShipTo.Count > 0 ? customers[0].ShipTo[0].ShipToId : 0;
+            int shipToId = sender != menuNewShipTo && customers[0].ShipTo.Count > 0 ? customers[0].ShipTo[0].ShipToId : 0;
             frmShipTo shipTo = new frmShipTo(customers[0].CustomerId, GlobalCompanyId, GlobalProductName, shipToId);
             shipTo.ShowDialog(this);
         }
