@@ -18,13 +18,11 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		bool FetchEntity(IEntity2 entityToFetch);
 		bool FetchEntity(IEntity2 entityToFetch, IPrefetchPath2 prefetchPath);
 		void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket);
-		void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, IPrefetchPath2 prefetchPath);
 		void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, int maxNumberOfItemsToReturn, ISortExpression sortClauses);
 		void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, int maxNumberOfItemsToReturn, ISortExpression sortClauses, IPrefetchPath2 prefetchPath);
 		void FetchTypedList(IEntityFields2 fieldCollectionToFetch, DataTable dataTableToFill, IRelationPredicateBucket filterBucket);
 		void FetchTypedList(IEntityFields2 fieldCollectionToFetch, DataTable dataTableToFill, IRelationPredicateBucket filterBucket, int maxNumberOfItemsToReturn, ISortExpression sortClauses, bool allowDuplicates);
 		bool SaveEntity(IEntity2 entityToSave);
-		bool SaveEntity(IEntity2 entityToSave, bool refetchAfterSave);
 		bool SaveEntity(IEntity2 entityToSave, bool refetchAfterSave, bool recurse);
 		bool DeleteEntity(IEntity2 entityToDelete);
 	}
@@ -55,14 +53,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				OnConnectionOpened(_connection);
 			}
 			return _connection;
-		}
-
-		public void CloseConnection()
-		{
-			if(_connection != null)
-			{
-				_connection.Close();
-			}
 		}
 
 		public void Dispose()
@@ -441,11 +431,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			FetchEntityCollection(collectionToFill, filterBucket, 0, null, null);
 		}
 
-		public void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, IPrefetchPath2 prefetchPath)
-		{
-			FetchEntityCollection(collectionToFill, filterBucket, 0, null, prefetchPath);
-		}
-
 		public void FetchEntityCollection(IEntityCollection2 collectionToFill, IRelationPredicateBucket filterBucket, int maxNumberOfItemsToReturn, ISortExpression sortClauses)
 		{
 			FetchEntityCollection(collectionToFill, filterBucket, maxNumberOfItemsToReturn, sortClauses, null);
@@ -586,11 +571,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public bool SaveEntity(IEntity2 entityToSave)
 		{
 			return SaveEntity(entityToSave, false, true);
-		}
-
-		public bool SaveEntity(IEntity2 entityToSave, bool refetchAfterSave)
-		{
-			return SaveEntity(entityToSave, refetchAfterSave, true);
 		}
 
 		/// <summary>Inserts a new entity or updates a changed one, in one transaction; with recurse, the related

@@ -24,8 +24,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		List<IEntityField2> PrimaryKeyFields { get; }
 		event EventHandler AfterSave;
 		object GetCurrentFieldValue(int fieldIndex);
-		bool SetNewFieldValue(int fieldIndex, object value);
-		bool SetNewFieldValue(string fieldName, object value);
 		IEntityFactory2 GetEntityFactory();
 		void SetRelatedEntityProperty(string propertyName, IEntity2 entity);
 		void SetRelatedEntity(IEntity2 relatedEntity, string fieldName);
@@ -306,17 +304,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public object GetCurrentFieldValue(int fieldIndex)
 		{
 			return _fields[fieldIndex].CurrentValue;
-		}
-
-		public bool SetNewFieldValue(int fieldIndex, object value)
-		{
-			return SetValue(fieldIndex, value);
-		}
-
-		public bool SetNewFieldValue(string fieldName, object value)
-		{
-			IEntityField2 field = _fields[fieldName];
-			return field != null && SetValue(field.FieldIndex, value);
 		}
 
 		protected bool CheckIfCurrentFieldValueIsNull(int fieldIndex)

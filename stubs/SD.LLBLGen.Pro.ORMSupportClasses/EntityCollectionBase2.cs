@@ -108,14 +108,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			}
 		}
 
-		public void AddRange(IEnumerable<TEntity> entities)
-		{
-			foreach(TEntity entity in entities)
-			{
-				Add(entity);
-			}
-		}
-
 		/// <summary>Removes the entity; the entity then no longer points at the containing entity.</summary>
 		public bool Remove(TEntity entity)
 		{

@@ -14,11 +14,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		bool IsPrimaryKey { get; }
 		bool IsForeignKey { get; }
 		bool IsReadOnly { get; }
-		bool IsNullable { get; }
 		int FieldIndex { get; }
-		int MaxLength { get; }
-		byte Scale { get; }
-		byte Precision { get; }
 	}
 
 	/// <summary>Meta data of one entity field.</summary>
@@ -33,11 +29,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			IsPrimaryKey = isPrimaryKey;
 			IsForeignKey = isForeignKey;
 			IsReadOnly = isReadOnly;
-			IsNullable = isNullable;
 			FieldIndex = fieldIndex;
-			MaxLength = maxLength;
-			Scale = scale;
-			Precision = precision;
 		}
 
 		public string Name { get; private set; }
@@ -47,11 +39,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public bool IsForeignKey { get; private set; }
 		/// <summary>A read-only key field is an identity: the database gives its value.</summary>
 		public bool IsReadOnly { get; private set; }
-		public bool IsNullable { get; private set; }
 		public int FieldIndex { get; private set; }
-		public int MaxLength { get; private set; }
-		public byte Scale { get; private set; }
-		public byte Precision { get; private set; }
 	}
 
 	/// <summary>A field with its values.</summary>
@@ -69,7 +57,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	/// <summary>A field of an adapter entity.</summary>
 	public interface IEntityField2 : IEntityFieldCore
 	{
-		IEntityField2 Clone();
 	}
 
 	/// <summary>A field of an adapter entity: its meta data and its current and fetched values.</summary>
@@ -90,11 +77,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public bool IsPrimaryKey { get { return _info.IsPrimaryKey; } }
 		public bool IsForeignKey { get { return _info.IsForeignKey; } }
 		public bool IsReadOnly { get { return _info.IsReadOnly; } }
-		public bool IsNullable { get { return _info.IsNullable; } }
 		public int FieldIndex { get { return _info.FieldIndex; } }
-		public int MaxLength { get { return _info.MaxLength; } }
-		public byte Scale { get { return _info.Scale; } }
-		public byte Precision { get { return _info.Precision; } }
 
 		public object CurrentValue { get; set; }
 		public object DbValue { get; set; }
@@ -106,12 +89,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		{
 			get { return string.IsNullOrEmpty(_alias) ? Name : _alias; }
 			set { _alias = value; }
-		}
-
-		public IEntityField2 Clone()
-		{
-			EntityField2 toReturn = (EntityField2)MemberwiseClone();
-			return toReturn;
 		}
 
 		/// <summary>A filter on the field being equal to the value.</summary>
@@ -145,7 +122,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		int Count { get; }
 		bool IsDirty { get; set; }
 		List<IEntityField2> PrimaryKeyFields { get; }
-		IEntityFields2 Clone();
 	}
 
 	/// <summary>The fields of one entity, or of a projection.</summary>
@@ -198,17 +174,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				}
 				return toReturn;
 			}
-		}
-
-		public IEntityFields2 Clone()
-		{
-			EntityFields2 toReturn = new EntityFields2(_fields.Length, null, null);
-			for(int i = 0; i < _fields.Length; i++)
-			{
-				toReturn._fields[i] = _fields[i] == null ? null : _fields[i].Clone();
-			}
-			toReturn.IsDirty = IsDirty;
-			return toReturn;
 		}
 
 		public IEnumerator GetEnumerator()
@@ -294,12 +259,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				toReturn[i] = fields[i];
 			}
 			return toReturn;
-		}
-
-		/// <summary>Names of all registered elements.</summary>
-		public IEnumerable<string> ElementNames
-		{
-			get { return _infosPerElement.Keys; }
 		}
 	}
 }

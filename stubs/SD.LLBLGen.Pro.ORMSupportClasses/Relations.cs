@@ -22,7 +22,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	public interface IEntityRelation : IRelation
 	{
 		RelationType TypeOfRelation { get; }
-		string MappedFieldName { get; }
 		bool StartEntityIsPkSide { get; }
 		int AmountFields { get; }
 		IInheritanceInfo InheritanceInfoPkSideEntity { get; set; }
@@ -44,14 +43,12 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		public EntityRelation(RelationType typeOfRelation, string mappedFieldName, bool startEntityIsPkSide)
 		{
 			TypeOfRelation = typeOfRelation;
-			MappedFieldName = mappedFieldName;
 			StartEntityIsPkSide = startEntityIsPkSide;
 			AliasStartEntity = string.Empty;
 			AliasEndEntity = string.Empty;
 		}
 
 		public RelationType TypeOfRelation { get; private set; }
-		public string MappedFieldName { get; private set; }
 		public bool StartEntityIsPkSide { get; private set; }
 		public int AmountFields { get { return _pkFields.Count; } }
 		public IInheritanceInfo InheritanceInfoPkSideEntity { get; set; }
@@ -156,12 +153,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 	{
 		public DerivedTableDefinition(IEntityFields2 fields, string alias)
 		{
-			Fields = fields;
-			Alias = alias;
 		}
-
-		public IEntityFields2 Fields { get; private set; }
-		public string Alias { get; private set; }
 	}
 
 	/// <summary>A join between entities, or derived tables, not bound to a generated relation.</summary>

@@ -106,32 +106,6 @@ namespace RENDATIA.DAL.EntityClasses
 			InitClassEmpty(null, fields);
 		}
 
-		/// <summary> CTor</summary>
-		/// <param name="validator">The custom validator object for this CountryEntity</param>
-		public CountryEntity(IValidator validator):base("CountryEntity")
-		{
-			InitClassEmpty(validator, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
-		/// <param name="countryName">PK value for Country which data should be fetched into this Country object</param>
-		/// <remarks>The entity is not fetched by this constructor. Use a DataAccessAdapter for that.</remarks>
-		public CountryEntity(System.String countryName):base("CountryEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-			this.CountryName = countryName;
-		}
-
-		/// <summary> CTor</summary>
-		/// <param name="countryName">PK value for Country which data should be fetched into this Country object</param>
-		/// <param name="validator">The custom validator object for this CountryEntity</param>
-		/// <remarks>The entity is not fetched by this constructor. Use a DataAccessAdapter for that.</remarks>
-		public CountryEntity(System.String countryName, IValidator validator):base("CountryEntity")
-		{
-			InitClassEmpty(validator, CreateFields());
-			this.CountryName = countryName;
-		}
-
 		/// <summary> Protected CTor for deserialization</summary>
 		/// <param name="info"></param>
 		/// <param name="context"></param>
@@ -309,17 +283,6 @@ namespace RENDATIA.DAL.EntityClasses
 		public override int LLBLGenProEntityTypeValue { get { return (int)RENDATIA.DAL.EntityType.CountryEntity; } }
 		
 		
-		/// <summary>Checks if the passed in original value of the field of type CountryFieldIndex is NULL</summary>
-		public bool TestOriginalFieldValueForNull(CountryFieldIndex fieldIndex)
-		{
-			return Fields[(int)fieldIndex].IsNull;
-		}
-		/// <summary>Checks if the passed in current value of the field of type CountryFieldIndex is NULL</summary>
-		public bool TestCurrentFieldValueForNull(CountryFieldIndex fieldIndex)
-		{
-			return CheckIfCurrentFieldValueIsNull((int)fieldIndex);
-		}
-
 		#region Custom Entity Methods
 
 		// __LLBLGENPRO_USER_CODE_REGION_START CustomEntityMethods
@@ -448,10 +411,5 @@ namespace RENDATIA.DAL.EntityClasses
 		#region Included code
 
 		#endregion
-
-		/// <summary>Member names of the related entities and collections of this entity.</summary>
-		public static class MemberNames
-		{
-		}
 	}
 }

@@ -114,40 +114,6 @@ namespace RENDATIA.DAL.EntityClasses
 			InitClassEmpty(null, fields);
 		}
 
-		/// <summary> CTor</summary>
-		/// <param name="validator">The custom validator object for this DesignAttachmentEntity</param>
-		public DesignAttachmentEntity(IValidator validator):base("DesignAttachmentEntity")
-		{
-			InitClassEmpty(validator, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
-		/// <param name="attachmentId">PK value for DesignAttachment which data should be fetched into this DesignAttachment object</param>
-		/// <param name="designCode">PK value for DesignAttachment which data should be fetched into this DesignAttachment object</param>
-		/// <param name="companyId">PK value for DesignAttachment which data should be fetched into this DesignAttachment object</param>
-		/// <remarks>The entity is not fetched by this constructor. Use a DataAccessAdapter for that.</remarks>
-		public DesignAttachmentEntity(System.Int32 attachmentId, System.String designCode, System.Int32 companyId):base("DesignAttachmentEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-			this.AttachmentId = attachmentId;
-			this.DesignCode = designCode;
-			this.CompanyId = companyId;
-		}
-
-		/// <summary> CTor</summary>
-		/// <param name="attachmentId">PK value for DesignAttachment which data should be fetched into this DesignAttachment object</param>
-		/// <param name="designCode">PK value for DesignAttachment which data should be fetched into this DesignAttachment object</param>
-		/// <param name="companyId">PK value for DesignAttachment which data should be fetched into this DesignAttachment object</param>
-		/// <param name="validator">The custom validator object for this DesignAttachmentEntity</param>
-		/// <remarks>The entity is not fetched by this constructor. Use a DataAccessAdapter for that.</remarks>
-		public DesignAttachmentEntity(System.Int32 attachmentId, System.String designCode, System.Int32 companyId, IValidator validator):base("DesignAttachmentEntity")
-		{
-			InitClassEmpty(validator, CreateFields());
-			this.AttachmentId = attachmentId;
-			this.DesignCode = designCode;
-			this.CompanyId = companyId;
-		}
-
 		/// <summary> Protected CTor for deserialization</summary>
 		/// <param name="info"></param>
 		/// <param name="context"></param>
@@ -253,14 +219,6 @@ namespace RENDATIA.DAL.EntityClasses
 
 		/// <summary> The custom properties for the fields of this entity type. The returned Hashtable contains per fieldname a hashtable of name-value pairs. </summary>
 		public static Dictionary<string, Dictionary<string, string>> FieldsCustomProperties { get { return _fieldsCustomProperties;} }
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathCompany { get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(CompanyEntityFactory))), (IEntityRelation)GetRelationsForField("Company")[0], (int)RENDATIA.DAL.EntityType.DesignAttachmentEntity, (int)RENDATIA.DAL.EntityType.CompanyEntity, 0, null, null, null, null, "Company", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathDesign { get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(DesignEntityFactory))), (IEntityRelation)GetRelationsForField("Design")[0], (int)RENDATIA.DAL.EntityType.DesignAttachmentEntity, (int)RENDATIA.DAL.EntityType.DesignEntity, 0, null, null, null, null, "Design", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
 
 		#region Custom Property Hashtable Setup
 		/// <summary> Initializes the hashtables for the entity type and entity field custom properties. </summary>
@@ -511,17 +469,6 @@ namespace RENDATIA.DAL.EntityClasses
 		public override int LLBLGenProEntityTypeValue { get { return (int)RENDATIA.DAL.EntityType.DesignAttachmentEntity; } }
 		
 		
-		/// <summary>Checks if the passed in original value of the field of type DesignAttachmentFieldIndex is NULL</summary>
-		public bool TestOriginalFieldValueForNull(DesignAttachmentFieldIndex fieldIndex)
-		{
-			return Fields[(int)fieldIndex].IsNull;
-		}
-		/// <summary>Checks if the passed in current value of the field of type DesignAttachmentFieldIndex is NULL</summary>
-		public bool TestCurrentFieldValueForNull(DesignAttachmentFieldIndex fieldIndex)
-		{
-			return CheckIfCurrentFieldValueIsNull((int)fieldIndex);
-		}
-
 		#region Custom Entity Methods
 
 		// __LLBLGENPRO_USER_CODE_REGION_START CustomEntityMethods
@@ -538,23 +485,6 @@ namespace RENDATIA.DAL.EntityClasses
 		{
 			return new DesignAttachmentRelations().GetAllRelations();
 		}
-		/// <summary>Gets / instantiates if necessary the m:1 related CompanyEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoCompany()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.CompanyFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
-		/// <summary>Gets / instantiates if necessary the m:1 related DesignEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoDesign()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.DesignFields.DesignCode, null, ComparisonOperator.Equal, this.DesignCode));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.DesignFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
 
 		/// <summary>Performs the desync setup of the currently set references to related entities in the field lists. (e.g. EmployeeEntity.ReportsToEmployee, when the contents
 		/// of EmployeeEntity.ReportsTo has changed (itself or a sub property), a call to this method is made to re-write that the changed entity is now related
@@ -691,14 +621,5 @@ namespace RENDATIA.DAL.EntityClasses
 		#region Included code
 
 		#endregion
-
-		/// <summary>Member names of the related entities and collections of this entity.</summary>
-		public static class MemberNames
-		{
-			/// <summary>Member name Company</summary>
-			public static readonly string Company = "Company";
-			/// <summary>Member name Design</summary>
-			public static readonly string Design = "Design";
-		}
 	}
 }

@@ -126,36 +126,6 @@ namespace RENDATIA.DAL.EntityClasses
 			InitClassEmpty(null, fields);
 		}
 
-		/// <summary> CTor</summary>
-		/// <param name="validator">The custom validator object for this DesignEntity</param>
-		public DesignEntity(IValidator validator):base("DesignEntity")
-		{
-			InitClassEmpty(validator, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
-		/// <param name="designCode">PK value for Design which data should be fetched into this Design object</param>
-		/// <param name="companyId">PK value for Design which data should be fetched into this Design object</param>
-		/// <remarks>The entity is not fetched by this constructor. Use a DataAccessAdapter for that.</remarks>
-		public DesignEntity(System.String designCode, System.Int32 companyId):base("DesignEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-			this.DesignCode = designCode;
-			this.CompanyId = companyId;
-		}
-
-		/// <summary> CTor</summary>
-		/// <param name="designCode">PK value for Design which data should be fetched into this Design object</param>
-		/// <param name="companyId">PK value for Design which data should be fetched into this Design object</param>
-		/// <param name="validator">The custom validator object for this DesignEntity</param>
-		/// <remarks>The entity is not fetched by this constructor. Use a DataAccessAdapter for that.</remarks>
-		public DesignEntity(System.String designCode, System.Int32 companyId, IValidator validator):base("DesignEntity")
-		{
-			InitClassEmpty(validator, CreateFields());
-			this.DesignCode = designCode;
-			this.CompanyId = companyId;
-		}
-
 		/// <summary> Protected CTor for deserialization</summary>
 		/// <param name="info"></param>
 		/// <param name="context"></param>
@@ -290,26 +260,6 @@ namespace RENDATIA.DAL.EntityClasses
 
 		/// <summary> The custom properties for the fields of this entity type. The returned Hashtable contains per fieldname a hashtable of name-value pairs. </summary>
 		public static Dictionary<string, Dictionary<string, string>> FieldsCustomProperties { get { return _fieldsCustomProperties;} }
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathDesignAttachment { get { return new PrefetchPathElement2(new EntityCollection<DesignAttachmentEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(DesignAttachmentEntityFactory))),	(IEntityRelation)GetRelationsForField("DesignAttachment")[0], (int)RENDATIA.DAL.EntityType.DesignEntity, (int)RENDATIA.DAL.EntityType.DesignAttachmentEntity, 0, null, null, null, null, "DesignAttachment", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}}
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathDesignImage { get { return new PrefetchPathElement2(new EntityCollection<DesignImageEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(DesignImageEntityFactory))),	(IEntityRelation)GetRelationsForField("DesignImage")[0], (int)RENDATIA.DAL.EntityType.DesignEntity, (int)RENDATIA.DAL.EntityType.DesignImageEntity, 0, null, null, null, null, "DesignImage", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}}
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathOrderDesign { get { return new PrefetchPathElement2(new EntityCollection<OrderDesignEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(OrderDesignEntityFactory))),	(IEntityRelation)GetRelationsForField("OrderDesign")[0], (int)RENDATIA.DAL.EntityType.DesignEntity, (int)RENDATIA.DAL.EntityType.OrderDesignEntity, 0, null, null, null, null, "OrderDesign", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}}
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathTempOrderDesign { get { return new PrefetchPathElement2(new EntityCollection<TempOrderDesignEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(TempOrderDesignEntityFactory))),	(IEntityRelation)GetRelationsForField("TempOrderDesign")[0], (int)RENDATIA.DAL.EntityType.DesignEntity, (int)RENDATIA.DAL.EntityType.TempOrderDesignEntity, 0, null, null, null, null, "TempOrderDesign", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}}
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathCompany { get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(CompanyEntityFactory))), (IEntityRelation)GetRelationsForField("Company")[0], (int)RENDATIA.DAL.EntityType.DesignEntity, (int)RENDATIA.DAL.EntityType.CompanyEntity, 0, null, null, null, null, "Company", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
 
 		#region Custom Property Hashtable Setup
 		/// <summary> Initializes the hashtables for the entity type and entity field custom properties. </summary>
@@ -561,17 +511,6 @@ namespace RENDATIA.DAL.EntityClasses
 		public override int LLBLGenProEntityTypeValue { get { return (int)RENDATIA.DAL.EntityType.DesignEntity; } }
 		
 		
-		/// <summary>Checks if the passed in original value of the field of type DesignFieldIndex is NULL</summary>
-		public bool TestOriginalFieldValueForNull(DesignFieldIndex fieldIndex)
-		{
-			return Fields[(int)fieldIndex].IsNull;
-		}
-		/// <summary>Checks if the passed in current value of the field of type DesignFieldIndex is NULL</summary>
-		public bool TestCurrentFieldValueForNull(DesignFieldIndex fieldIndex)
-		{
-			return CheckIfCurrentFieldValueIsNull((int)fieldIndex);
-		}
-
 		#region Custom Entity Methods
 
 		// __LLBLGENPRO_USER_CODE_REGION_START CustomEntityMethods
@@ -587,50 +526,6 @@ namespace RENDATIA.DAL.EntityClasses
 		public override List<IEntityRelation> GetAllRelations()
 		{
 			return new DesignRelations().GetAllRelations();
-		}
-		
-		/// <summary>Gets / instantiates if necessary the 1:n related DesignAttachmentEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoDesignAttachment()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.DesignAttachmentFields.DesignCode, null, ComparisonOperator.Equal, this.DesignCode));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.DesignAttachmentFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
-		/// <summary>Gets / instantiates if necessary the 1:n related DesignImageEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoDesignImage()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.DesignImageFields.DesignCode, null, ComparisonOperator.Equal, this.DesignCode));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.DesignImageFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
-		/// <summary>Gets / instantiates if necessary the 1:n related OrderDesignEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoOrderDesign()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.OrderDesignFields.DesignCode, null, ComparisonOperator.Equal, this.DesignCode));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.OrderDesignFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
-		/// <summary>Gets / instantiates if necessary the 1:n related TempOrderDesignEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoTempOrderDesign()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.TempOrderDesignFields.DesignCode, null, ComparisonOperator.Equal, this.DesignCode));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.TempOrderDesignFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-
-		/// <summary>Gets / instantiates if necessary the m:1 related CompanyEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoCompany()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.CompanyFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
 		}
 		
 
@@ -808,20 +703,5 @@ namespace RENDATIA.DAL.EntityClasses
 		#region Included code
 
 		#endregion
-
-		/// <summary>Member names of the related entities and collections of this entity.</summary>
-		public static class MemberNames
-		{
-			/// <summary>Member name Company</summary>
-			public static readonly string Company = "Company";
-			/// <summary>Member name DesignAttachment</summary>
-			public static readonly string DesignAttachment = "DesignAttachment";
-			/// <summary>Member name DesignImage</summary>
-			public static readonly string DesignImage = "DesignImage";
-			/// <summary>Member name OrderDesign</summary>
-			public static readonly string OrderDesign = "OrderDesign";
-			/// <summary>Member name TempOrderDesign</summary>
-			public static readonly string TempOrderDesign = "TempOrderDesign";
-		}
 	}
 }

@@ -114,44 +114,6 @@ namespace RENDATIA.DAL.EntityClasses
 			InitClassEmpty(null, fields);
 		}
 
-		/// <summary> CTor</summary>
-		/// <param name="validator">The custom validator object for this ItemImageEntity</param>
-		public ItemImageEntity(IValidator validator):base("ItemImageEntity")
-		{
-			InitClassEmpty(validator, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
-		/// <param name="imageId">PK value for ItemImage which data should be fetched into this ItemImage object</param>
-		/// <param name="itemId">PK value for ItemImage which data should be fetched into this ItemImage object</param>
-		/// <param name="catalogId">PK value for ItemImage which data should be fetched into this ItemImage object</param>
-		/// <param name="companyId">PK value for ItemImage which data should be fetched into this ItemImage object</param>
-		/// <remarks>The entity is not fetched by this constructor. Use a DataAccessAdapter for that.</remarks>
-		public ItemImageEntity(System.Int32 imageId, System.String itemId, System.Int32 catalogId, System.Int32 companyId):base("ItemImageEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-			this.ImageId = imageId;
-			this.ItemId = itemId;
-			this.CatalogId = catalogId;
-			this.CompanyId = companyId;
-		}
-
-		/// <summary> CTor</summary>
-		/// <param name="imageId">PK value for ItemImage which data should be fetched into this ItemImage object</param>
-		/// <param name="itemId">PK value for ItemImage which data should be fetched into this ItemImage object</param>
-		/// <param name="catalogId">PK value for ItemImage which data should be fetched into this ItemImage object</param>
-		/// <param name="companyId">PK value for ItemImage which data should be fetched into this ItemImage object</param>
-		/// <param name="validator">The custom validator object for this ItemImageEntity</param>
-		/// <remarks>The entity is not fetched by this constructor. Use a DataAccessAdapter for that.</remarks>
-		public ItemImageEntity(System.Int32 imageId, System.String itemId, System.Int32 catalogId, System.Int32 companyId, IValidator validator):base("ItemImageEntity")
-		{
-			InitClassEmpty(validator, CreateFields());
-			this.ImageId = imageId;
-			this.ItemId = itemId;
-			this.CatalogId = catalogId;
-			this.CompanyId = companyId;
-		}
-
 		/// <summary> Protected CTor for deserialization</summary>
 		/// <param name="info"></param>
 		/// <param name="context"></param>
@@ -257,14 +219,6 @@ namespace RENDATIA.DAL.EntityClasses
 
 		/// <summary> The custom properties for the fields of this entity type. The returned Hashtable contains per fieldname a hashtable of name-value pairs. </summary>
 		public static Dictionary<string, Dictionary<string, string>> FieldsCustomProperties { get { return _fieldsCustomProperties;} }
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathCompany { get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(CompanyEntityFactory))), (IEntityRelation)GetRelationsForField("Company")[0], (int)RENDATIA.DAL.EntityType.ItemImageEntity, (int)RENDATIA.DAL.EntityType.CompanyEntity, 0, null, null, null, null, "Company", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathItemMaster { get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(ItemMasterEntityFactory))), (IEntityRelation)GetRelationsForField("ItemMaster")[0], (int)RENDATIA.DAL.EntityType.ItemImageEntity, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, 0, null, null, null, null, "ItemMaster", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
 
 		#region Custom Property Hashtable Setup
 		/// <summary> Initializes the hashtables for the entity type and entity field custom properties. </summary>
@@ -533,17 +487,6 @@ namespace RENDATIA.DAL.EntityClasses
 		public override int LLBLGenProEntityTypeValue { get { return (int)RENDATIA.DAL.EntityType.ItemImageEntity; } }
 		
 		
-		/// <summary>Checks if the passed in original value of the field of type ItemImageFieldIndex is NULL</summary>
-		public bool TestOriginalFieldValueForNull(ItemImageFieldIndex fieldIndex)
-		{
-			return Fields[(int)fieldIndex].IsNull;
-		}
-		/// <summary>Checks if the passed in current value of the field of type ItemImageFieldIndex is NULL</summary>
-		public bool TestCurrentFieldValueForNull(ItemImageFieldIndex fieldIndex)
-		{
-			return CheckIfCurrentFieldValueIsNull((int)fieldIndex);
-		}
-
 		#region Custom Entity Methods
 
 		// __LLBLGENPRO_USER_CODE_REGION_START CustomEntityMethods
@@ -560,24 +503,6 @@ namespace RENDATIA.DAL.EntityClasses
 		{
 			return new ItemImageRelations().GetAllRelations();
 		}
-		/// <summary>Gets / instantiates if necessary the m:1 related CompanyEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoCompany()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.CompanyFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
-		/// <summary>Gets / instantiates if necessary the m:1 related ItemMasterEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoItemMaster()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemMasterFields.ItemId, null, ComparisonOperator.Equal, this.ItemId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemMasterFields.CatalogId, null, ComparisonOperator.Equal, this.CatalogId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemMasterFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
 
 		/// <summary>Performs the desync setup of the currently set references to related entities in the field lists. (e.g. EmployeeEntity.ReportsToEmployee, when the contents
 		/// of EmployeeEntity.ReportsTo has changed (itself or a sub property), a call to this method is made to re-write that the changed entity is now related
@@ -717,14 +642,5 @@ namespace RENDATIA.DAL.EntityClasses
 		#region Included code
 
 		#endregion
-
-		/// <summary>Member names of the related entities and collections of this entity.</summary>
-		public static class MemberNames
-		{
-			/// <summary>Member name Company</summary>
-			public static readonly string Company = "Company";
-			/// <summary>Member name ItemMaster</summary>
-			public static readonly string ItemMaster = "ItemMaster";
-		}
 	}
 }

@@ -142,56 +142,6 @@ namespace RENDATIA.DAL.EntityClasses
 			InitClassEmpty(null, fields);
 		}
 
-		/// <summary> CTor</summary>
-		/// <param name="validator">The custom validator object for this OrderDetailEntity</param>
-		public OrderDetailEntity(IValidator validator):base("OrderDetailEntity")
-		{
-			InitClassEmpty(validator, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
-		/// <param name="orderNumber">PK value for OrderDetail which data should be fetched into this OrderDetail object</param>
-		/// <param name="itemId">PK value for OrderDetail which data should be fetched into this OrderDetail object</param>
-		/// <param name="colorId">PK value for OrderDetail which data should be fetched into this OrderDetail object</param>
-		/// <param name="sizeId">PK value for OrderDetail which data should be fetched into this OrderDetail object</param>
-		/// <param name="dimensionId">PK value for OrderDetail which data should be fetched into this OrderDetail object</param>
-		/// <param name="catalogId">PK value for OrderDetail which data should be fetched into this OrderDetail object</param>
-		/// <param name="companyId">PK value for OrderDetail which data should be fetched into this OrderDetail object</param>
-		/// <remarks>The entity is not fetched by this constructor. Use a DataAccessAdapter for that.</remarks>
-		public OrderDetailEntity(System.String orderNumber, System.String itemId, System.Int32 colorId, System.Int32 sizeId, System.Int32 dimensionId, System.Int32 catalogId, System.Int32 companyId):base("OrderDetailEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-			this.OrderNumber = orderNumber;
-			this.ItemId = itemId;
-			this.ColorId = colorId;
-			this.SizeId = sizeId;
-			this.DimensionId = dimensionId;
-			this.CatalogId = catalogId;
-			this.CompanyId = companyId;
-		}
-
-		/// <summary> CTor</summary>
-		/// <param name="orderNumber">PK value for OrderDetail which data should be fetched into this OrderDetail object</param>
-		/// <param name="itemId">PK value for OrderDetail which data should be fetched into this OrderDetail object</param>
-		/// <param name="colorId">PK value for OrderDetail which data should be fetched into this OrderDetail object</param>
-		/// <param name="sizeId">PK value for OrderDetail which data should be fetched into this OrderDetail object</param>
-		/// <param name="dimensionId">PK value for OrderDetail which data should be fetched into this OrderDetail object</param>
-		/// <param name="catalogId">PK value for OrderDetail which data should be fetched into this OrderDetail object</param>
-		/// <param name="companyId">PK value for OrderDetail which data should be fetched into this OrderDetail object</param>
-		/// <param name="validator">The custom validator object for this OrderDetailEntity</param>
-		/// <remarks>The entity is not fetched by this constructor. Use a DataAccessAdapter for that.</remarks>
-		public OrderDetailEntity(System.String orderNumber, System.String itemId, System.Int32 colorId, System.Int32 sizeId, System.Int32 dimensionId, System.Int32 catalogId, System.Int32 companyId, IValidator validator):base("OrderDetailEntity")
-		{
-			InitClassEmpty(validator, CreateFields());
-			this.OrderNumber = orderNumber;
-			this.ItemId = itemId;
-			this.ColorId = colorId;
-			this.SizeId = sizeId;
-			this.DimensionId = dimensionId;
-			this.CatalogId = catalogId;
-			this.CompanyId = companyId;
-		}
-
 		/// <summary> Protected CTor for deserialization</summary>
 		/// <param name="info"></param>
 		/// <param name="context"></param>
@@ -402,42 +352,6 @@ namespace RENDATIA.DAL.EntityClasses
 
 		/// <summary> The custom properties for the fields of this entity type. The returned Hashtable contains per fieldname a hashtable of name-value pairs. </summary>
 		public static Dictionary<string, Dictionary<string, string>> FieldsCustomProperties { get { return _fieldsCustomProperties;} }
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathCatalog { get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(CatalogEntityFactory))), (IEntityRelation)GetRelationsForField("Catalog")[0], (int)RENDATIA.DAL.EntityType.OrderDetailEntity, (int)RENDATIA.DAL.EntityType.CatalogEntity, 0, null, null, null, null, "Catalog", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathCompany { get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(CompanyEntityFactory))), (IEntityRelation)GetRelationsForField("Company")[0], (int)RENDATIA.DAL.EntityType.OrderDetailEntity, (int)RENDATIA.DAL.EntityType.CompanyEntity, 0, null, null, null, null, "Company", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathItemColor { get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(ItemColorEntityFactory))), (IEntityRelation)GetRelationsForField("ItemColor")[0], (int)RENDATIA.DAL.EntityType.OrderDetailEntity, (int)RENDATIA.DAL.EntityType.ItemColorEntity, 0, null, null, null, null, "ItemColor", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathItemDimension { get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(ItemDimensionEntityFactory))), (IEntityRelation)GetRelationsForField("ItemDimension")[0], (int)RENDATIA.DAL.EntityType.OrderDetailEntity, (int)RENDATIA.DAL.EntityType.ItemDimensionEntity, 0, null, null, null, null, "ItemDimension", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathItemList { get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(ItemListEntityFactory))), (IEntityRelation)GetRelationsForField("ItemList")[0], (int)RENDATIA.DAL.EntityType.OrderDetailEntity, (int)RENDATIA.DAL.EntityType.ItemListEntity, 0, null, null, null, null, "ItemList", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathItemMaster { get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(ItemMasterEntityFactory))), (IEntityRelation)GetRelationsForField("ItemMaster")[0], (int)RENDATIA.DAL.EntityType.OrderDetailEntity, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, 0, null, null, null, null, "ItemMaster", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathItemSize { get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(ItemSizeEntityFactory))), (IEntityRelation)GetRelationsForField("ItemSize")[0], (int)RENDATIA.DAL.EntityType.OrderDetailEntity, (int)RENDATIA.DAL.EntityType.ItemSizeEntity, 0, null, null, null, null, "ItemSize", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathOrderHeader { get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(OrderHeaderEntityFactory))), (IEntityRelation)GetRelationsForField("OrderHeader")[0], (int)RENDATIA.DAL.EntityType.OrderDetailEntity, (int)RENDATIA.DAL.EntityType.OrderHeaderEntity, 0, null, null, null, null, "OrderHeader", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathOrderDesign { get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(OrderDesignEntityFactory))), (IEntityRelation)GetRelationsForField("OrderDesign")[0], (int)RENDATIA.DAL.EntityType.OrderDetailEntity, (int)RENDATIA.DAL.EntityType.OrderDesignEntity, 0, null, null, null, null, "OrderDesign", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);}}
 
 		#region Custom Property Hashtable Setup
 		/// <summary> Initializes the hashtables for the entity type and entity field custom properties. </summary>
@@ -1237,17 +1151,6 @@ namespace RENDATIA.DAL.EntityClasses
 		public override int LLBLGenProEntityTypeValue { get { return (int)RENDATIA.DAL.EntityType.OrderDetailEntity; } }
 		
 		
-		/// <summary>Checks if the passed in original value of the field of type OrderDetailFieldIndex is NULL</summary>
-		public bool TestOriginalFieldValueForNull(OrderDetailFieldIndex fieldIndex)
-		{
-			return Fields[(int)fieldIndex].IsNull;
-		}
-		/// <summary>Checks if the passed in current value of the field of type OrderDetailFieldIndex is NULL</summary>
-		public bool TestCurrentFieldValueForNull(OrderDetailFieldIndex fieldIndex)
-		{
-			return CheckIfCurrentFieldValueIsNull((int)fieldIndex);
-		}
-
 		#region Custom Entity Methods
 
 		// __LLBLGENPRO_USER_CODE_REGION_START CustomEntityMethods
@@ -1264,102 +1167,6 @@ namespace RENDATIA.DAL.EntityClasses
 		{
 			return new OrderDetailRelations().GetAllRelations();
 		}
-		/// <summary>Gets / instantiates if necessary the m:1 related CatalogEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoCatalog()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.CatalogFields.CatalogId, null, ComparisonOperator.Equal, this.CatalogId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.CatalogFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
-		/// <summary>Gets / instantiates if necessary the m:1 related CompanyEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoCompany()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.CompanyFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
-		/// <summary>Gets / instantiates if necessary the m:1 related ItemColorEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoItemColor()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemColorFields.ColorId, null, ComparisonOperator.Equal, this.ColorId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemColorFields.ItemId, null, ComparisonOperator.Equal, this.ItemId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemColorFields.CatalogId, null, ComparisonOperator.Equal, this.CatalogId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemColorFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
-		/// <summary>Gets / instantiates if necessary the m:1 related ItemDimensionEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoItemDimension()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemDimensionFields.DimensionId, null, ComparisonOperator.Equal, this.DimensionId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemDimensionFields.ItemId, null, ComparisonOperator.Equal, this.ItemId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemDimensionFields.CatalogId, null, ComparisonOperator.Equal, this.CatalogId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemDimensionFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
-		/// <summary>Gets / instantiates if necessary the m:1 related ItemListEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoItemList()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemListFields.ItemId, null, ComparisonOperator.Equal, this.ItemId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemListFields.ColorId, null, ComparisonOperator.Equal, this.ColorId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemListFields.SizeId, null, ComparisonOperator.Equal, this.SizeId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemListFields.DimensionId, null, ComparisonOperator.Equal, this.DimensionId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemListFields.CatalogId, null, ComparisonOperator.Equal, this.CatalogId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemListFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
-		/// <summary>Gets / instantiates if necessary the m:1 related ItemMasterEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoItemMaster()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemMasterFields.ItemId, null, ComparisonOperator.Equal, this.ItemId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemMasterFields.CatalogId, null, ComparisonOperator.Equal, this.CatalogId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemMasterFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
-		/// <summary>Gets / instantiates if necessary the m:1 related ItemSizeEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoItemSize()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemSizeFields.SizeId, null, ComparisonOperator.Equal, this.SizeId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemSizeFields.ItemId, null, ComparisonOperator.Equal, this.ItemId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemSizeFields.CatalogId, null, ComparisonOperator.Equal, this.CatalogId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.ItemSizeFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
-		/// <summary>Gets / instantiates if necessary the m:1 related OrderHeaderEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoOrderHeader()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.OrderHeaderFields.OrderNumber, null, ComparisonOperator.Equal, this.OrderNumber));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.OrderHeaderFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
-		/// <summary>Gets / instantiates if necessary the 1:1 related OrderDesignEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoOrderDesign()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.OrderDesignFields.OrderNumber, null, ComparisonOperator.Equal, this.OrderNumber));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.OrderDesignFields.ItemId, null, ComparisonOperator.Equal, this.ItemId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.OrderDesignFields.ColorId, null, ComparisonOperator.Equal, this.ColorId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.OrderDesignFields.SizeId, null, ComparisonOperator.Equal, this.SizeId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.OrderDesignFields.DimensionId, null, ComparisonOperator.Equal, this.DimensionId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.OrderDesignFields.CatalogId, null, ComparisonOperator.Equal, this.CatalogId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.OrderDesignFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
 
 		/// <summary>Performs the desync setup of the currently set references to related entities in the field lists. (e.g. EmployeeEntity.ReportsToEmployee, when the contents
 		/// of EmployeeEntity.ReportsTo has changed (itself or a sub property), a call to this method is made to re-write that the changed entity is now related
@@ -1592,28 +1399,5 @@ namespace RENDATIA.DAL.EntityClasses
 		#region Included code
 
 		#endregion
-
-		/// <summary>Member names of the related entities and collections of this entity.</summary>
-		public static class MemberNames
-		{
-			/// <summary>Member name Catalog</summary>
-			public static readonly string Catalog = "Catalog";
-			/// <summary>Member name Company</summary>
-			public static readonly string Company = "Company";
-			/// <summary>Member name ItemColor</summary>
-			public static readonly string ItemColor = "ItemColor";
-			/// <summary>Member name ItemDimension</summary>
-			public static readonly string ItemDimension = "ItemDimension";
-			/// <summary>Member name ItemList</summary>
-			public static readonly string ItemList = "ItemList";
-			/// <summary>Member name ItemMaster</summary>
-			public static readonly string ItemMaster = "ItemMaster";
-			/// <summary>Member name ItemSize</summary>
-			public static readonly string ItemSize = "ItemSize";
-			/// <summary>Member name OrderHeader</summary>
-			public static readonly string OrderHeader = "OrderHeader";
-			/// <summary>Member name OrderDesign</summary>
-			public static readonly string OrderDesign = "OrderDesign";
-		}
 	}
 }

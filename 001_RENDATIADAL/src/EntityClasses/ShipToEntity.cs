@@ -115,13 +115,6 @@ namespace RENDATIA.DAL.EntityClasses
 		}
 
 		/// <summary> CTor</summary>
-		/// <param name="validator">The custom validator object for this ShipToEntity</param>
-		public ShipToEntity(IValidator validator):base("ShipToEntity")
-		{
-			InitClassEmpty(validator, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="shipToId">PK value for ShipTo which data should be fetched into this ShipTo object</param>
 		/// <param name="customerId">PK value for ShipTo which data should be fetched into this ShipTo object</param>
 		/// <param name="companyId">PK value for ShipTo which data should be fetched into this ShipTo object</param>
@@ -129,20 +122,6 @@ namespace RENDATIA.DAL.EntityClasses
 		public ShipToEntity(System.Int32 shipToId, System.Int32 customerId, System.Int32 companyId):base("ShipToEntity")
 		{
 			InitClassEmpty(null, CreateFields());
-			this.ShipToId = shipToId;
-			this.CustomerId = customerId;
-			this.CompanyId = companyId;
-		}
-
-		/// <summary> CTor</summary>
-		/// <param name="shipToId">PK value for ShipTo which data should be fetched into this ShipTo object</param>
-		/// <param name="customerId">PK value for ShipTo which data should be fetched into this ShipTo object</param>
-		/// <param name="companyId">PK value for ShipTo which data should be fetched into this ShipTo object</param>
-		/// <param name="validator">The custom validator object for this ShipToEntity</param>
-		/// <remarks>The entity is not fetched by this constructor. Use a DataAccessAdapter for that.</remarks>
-		public ShipToEntity(System.Int32 shipToId, System.Int32 customerId, System.Int32 companyId, IValidator validator):base("ShipToEntity")
-		{
-			InitClassEmpty(validator, CreateFields());
 			this.ShipToId = shipToId;
 			this.CustomerId = customerId;
 			this.CompanyId = companyId;
@@ -253,10 +232,6 @@ namespace RENDATIA.DAL.EntityClasses
 
 		/// <summary> The custom properties for the fields of this entity type. The returned Hashtable contains per fieldname a hashtable of name-value pairs. </summary>
 		public static Dictionary<string, Dictionary<string, string>> FieldsCustomProperties { get { return _fieldsCustomProperties;} }
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathCompany { get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(CompanyEntityFactory))), (IEntityRelation)GetRelationsForField("Company")[0], (int)RENDATIA.DAL.EntityType.ShipToEntity, (int)RENDATIA.DAL.EntityType.CompanyEntity, 0, null, null, null, null, "Company", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
 
 		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
 		/// </summary>
@@ -709,17 +684,6 @@ namespace RENDATIA.DAL.EntityClasses
 		public override int LLBLGenProEntityTypeValue { get { return (int)RENDATIA.DAL.EntityType.ShipToEntity; } }
 		
 		
-		/// <summary>Checks if the passed in original value of the field of type ShipToFieldIndex is NULL</summary>
-		public bool TestOriginalFieldValueForNull(ShipToFieldIndex fieldIndex)
-		{
-			return Fields[(int)fieldIndex].IsNull;
-		}
-		/// <summary>Checks if the passed in current value of the field of type ShipToFieldIndex is NULL</summary>
-		public bool TestCurrentFieldValueForNull(ShipToFieldIndex fieldIndex)
-		{
-			return CheckIfCurrentFieldValueIsNull((int)fieldIndex);
-		}
-
 		#region Custom Entity Methods
 
 		// __LLBLGENPRO_USER_CODE_REGION_START CustomEntityMethods
@@ -736,23 +700,6 @@ namespace RENDATIA.DAL.EntityClasses
 		{
 			return new ShipToRelations().GetAllRelations();
 		}
-		/// <summary>Gets / instantiates if necessary the m:1 related CompanyEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoCompany()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.CompanyFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
-		/// <summary>Gets / instantiates if necessary the m:1 related CustomerEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoCustomer()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.CustomerFields.CustomerId, null, ComparisonOperator.Equal, this.CustomerId));
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.CustomerFields.CompanyId, null, ComparisonOperator.Equal, this.CompanyId));
-			return bucket;
-		}
-		
 
 		/// <summary>Performs the desync setup of the currently set references to related entities in the field lists. (e.g. EmployeeEntity.ReportsToEmployee, when the contents
 		/// of EmployeeEntity.ReportsTo has changed (itself or a sub property), a call to this method is made to re-write that the changed entity is now related
@@ -889,14 +836,5 @@ namespace RENDATIA.DAL.EntityClasses
 		#region Included code
 
 		#endregion
-
-		/// <summary>Member names of the related entities and collections of this entity.</summary>
-		public static class MemberNames
-		{
-			/// <summary>Member name Company</summary>
-			public static readonly string Company = "Company";
-			/// <summary>Member name Customer</summary>
-			public static readonly string Customer = "Customer";
-		}
 	}
 }

@@ -110,32 +110,6 @@ namespace RENDATIA.DAL.EntityClasses
 			InitClassEmpty(null, fields);
 		}
 
-		/// <summary> CTor</summary>
-		/// <param name="validator">The custom validator object for this TempCustomFieldEntity</param>
-		public TempCustomFieldEntity(IValidator validator):base("TempCustomFieldEntity")
-		{
-			InitClassEmpty(validator, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
-		/// <param name="rowId">PK value for TempCustomField which data should be fetched into this TempCustomField object</param>
-		/// <remarks>The entity is not fetched by this constructor. Use a DataAccessAdapter for that.</remarks>
-		public TempCustomFieldEntity(System.Int32 rowId):base("TempCustomFieldEntity")
-		{
-			InitClassEmpty(null, CreateFields());
-			this.RowId = rowId;
-		}
-
-		/// <summary> CTor</summary>
-		/// <param name="rowId">PK value for TempCustomField which data should be fetched into this TempCustomField object</param>
-		/// <param name="validator">The custom validator object for this TempCustomFieldEntity</param>
-		/// <remarks>The entity is not fetched by this constructor. Use a DataAccessAdapter for that.</remarks>
-		public TempCustomFieldEntity(System.Int32 rowId, IValidator validator):base("TempCustomFieldEntity")
-		{
-			InitClassEmpty(validator, CreateFields());
-			this.RowId = rowId;
-		}
-
 		/// <summary> Protected CTor for deserialization</summary>
 		/// <param name="info"></param>
 		/// <param name="context"></param>
@@ -226,10 +200,6 @@ namespace RENDATIA.DAL.EntityClasses
 
 		/// <summary> The custom properties for the fields of this entity type. The returned Hashtable contains per fieldname a hashtable of name-value pairs. </summary>
 		public static Dictionary<string, Dictionary<string, string>> FieldsCustomProperties { get { return _fieldsCustomProperties;} }
-
-		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
-		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathCustomFieldGroup { get { return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(CustomFieldGroupEntityFactory))), (IEntityRelation)GetRelationsForField("CustomFieldGroup")[0], (int)RENDATIA.DAL.EntityType.TempCustomFieldEntity, (int)RENDATIA.DAL.EntityType.CustomFieldGroupEntity, 0, null, null, null, null, "CustomFieldGroup", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);}}
 
 		#region Custom Property Hashtable Setup
 		/// <summary> Initializes the hashtables for the entity type and entity field custom properties. </summary>
@@ -411,17 +381,6 @@ namespace RENDATIA.DAL.EntityClasses
 		public override int LLBLGenProEntityTypeValue { get { return (int)RENDATIA.DAL.EntityType.TempCustomFieldEntity; } }
 		
 		
-		/// <summary>Checks if the passed in original value of the field of type TempCustomFieldFieldIndex is NULL</summary>
-		public bool TestOriginalFieldValueForNull(TempCustomFieldFieldIndex fieldIndex)
-		{
-			return Fields[(int)fieldIndex].IsNull;
-		}
-		/// <summary>Checks if the passed in current value of the field of type TempCustomFieldFieldIndex is NULL</summary>
-		public bool TestCurrentFieldValueForNull(TempCustomFieldFieldIndex fieldIndex)
-		{
-			return CheckIfCurrentFieldValueIsNull((int)fieldIndex);
-		}
-
 		#region Custom Entity Methods
 
 		// __LLBLGENPRO_USER_CODE_REGION_START CustomEntityMethods
@@ -438,14 +397,6 @@ namespace RENDATIA.DAL.EntityClasses
 		{
 			return new TempCustomFieldRelations().GetAllRelations();
 		}
-		/// <summary>Gets / instantiates if necessary the m:1 related CustomFieldGroupEntity in a PredicateExpression. Used by prefetch path logic.</summary>
-		public virtual IRelationPredicateBucket GetRelationInfoCustomFieldGroup()
-		{
-			IRelationPredicateBucket bucket = new RelationPredicateBucket();
-			bucket.PredicateExpression.Add(new FieldCompareValuePredicate(RENDATIA.DAL.HelperClasses.CustomFieldGroupFields.FieldGroupCode, null, ComparisonOperator.Equal, this.FieldGroupCode));
-			return bucket;
-		}
-		
 
 		/// <summary>Performs the desync setup of the currently set references to related entities in the field lists. (e.g. EmployeeEntity.ReportsToEmployee, when the contents
 		/// of EmployeeEntity.ReportsTo has changed (itself or a sub property), a call to this method is made to re-write that the changed entity is now related
@@ -569,12 +520,5 @@ namespace RENDATIA.DAL.EntityClasses
 		#region Included code
 
 		#endregion
-
-		/// <summary>Member names of the related entities and collections of this entity.</summary>
-		public static class MemberNames
-		{
-			/// <summary>Member name CustomFieldGroup</summary>
-			public static readonly string CustomFieldGroup = "CustomFieldGroup";
-		}
 	}
 }

@@ -107,28 +107,11 @@ namespace RENDATIA.DAL.EntityClasses
 		}
 
 		/// <summary> CTor</summary>
-		/// <param name="validator">The custom validator object for this UserEntity</param>
-		public UserEntity(IValidator validator):base("UserEntity")
-		{
-			InitClassEmpty(validator, CreateFields());
-		}
-
-		/// <summary> CTor</summary>
 		/// <param name="userId">PK value for User which data should be fetched into this User object</param>
 		/// <remarks>The entity is not fetched by this constructor. Use a DataAccessAdapter for that.</remarks>
 		public UserEntity(System.String userId):base("UserEntity")
 		{
 			InitClassEmpty(null, CreateFields());
-			this.UserId = userId;
-		}
-
-		/// <summary> CTor</summary>
-		/// <param name="userId">PK value for User which data should be fetched into this User object</param>
-		/// <param name="validator">The custom validator object for this UserEntity</param>
-		/// <remarks>The entity is not fetched by this constructor. Use a DataAccessAdapter for that.</remarks>
-		public UserEntity(System.String userId, IValidator validator):base("UserEntity")
-		{
-			InitClassEmpty(validator, CreateFields());
 			this.UserId = userId;
 		}
 
@@ -480,17 +463,6 @@ namespace RENDATIA.DAL.EntityClasses
 		public override int LLBLGenProEntityTypeValue { get { return (int)RENDATIA.DAL.EntityType.UserEntity; } }
 		
 		
-		/// <summary>Checks if the passed in original value of the field of type UserFieldIndex is NULL</summary>
-		public bool TestOriginalFieldValueForNull(UserFieldIndex fieldIndex)
-		{
-			return Fields[(int)fieldIndex].IsNull;
-		}
-		/// <summary>Checks if the passed in current value of the field of type UserFieldIndex is NULL</summary>
-		public bool TestCurrentFieldValueForNull(UserFieldIndex fieldIndex)
-		{
-			return CheckIfCurrentFieldValueIsNull((int)fieldIndex);
-		}
-
 		#region Custom Entity Methods
 
 		// __LLBLGENPRO_USER_CODE_REGION_START CustomEntityMethods
@@ -619,10 +591,5 @@ namespace RENDATIA.DAL.EntityClasses
 		#region Included code
 
 		#endregion
-
-		/// <summary>Member names of the related entities and collections of this entity.</summary>
-		public static class MemberNames
-		{
-		}
 	}
 }

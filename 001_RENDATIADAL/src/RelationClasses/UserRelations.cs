@@ -18,19 +18,5 @@ namespace RENDATIA.DAL.RelationClasses
 			return toReturn;
 		}
 
-		/// <summary>Returns the relation object for a subType. A relation is not available in the entity class itself, therefore it's placed here.</summary>
-		/// <param name="subTypeEntityName">Name of the subtype.</param>
-		/// <returns>subtype relation of the subtype specified, and nesting information if the relation is nested</returns>
-		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation GetSubTypeRelation(string subTypeEntityName)
-		{
-			return null;
-		}
-
-		/// <summary>Returns the relation object for a supertype. A relation is not available in the entity class itself, therefore it's placed here.</summary>
-		/// <returns>supertype relation of supertype specified, and nesting information if the relation is nested</returns>
-		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation GetSuperTypeRelation()
-		{
-			return null;
-		}
 	}
 }
