@@ -17,17 +17,12 @@ namespace RENDATIA.BLL
         /// The first company that matches the predicate; null when none does.
         /// </summary>
         /// <param name="predicate">The condition on the company, e.g. its id and availability.</param>
-        /// <param name="prefetchPath">The related entities to fetch with the company; null for none.</param>
+        /// <param name="prefetchPath">Not read: the company is fetched alone.</param>
         public CompanyEntity GetModel(Expression<Func<CompanyEntity, bool>> predicate, IPrefetchPath2 prefetchPath)
         {
             using (DataAccessAdapter adapter = new DataAccessAdapter())
             {
-                CompanyEntity company = new LinqMetaData(adapter).Company.Where(predicate).FirstOrDefault();
-                if (company != null && prefetchPath != null)
-                {
-                    adapter.FetchEntity(company, prefetchPath);
-                }
-                return company;
+                return new LinqMetaData(adapter).Company.Where(predicate).FirstOrDefault();
             }
         }
     }

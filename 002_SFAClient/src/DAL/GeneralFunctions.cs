@@ -71,8 +71,8 @@ namespace RENDATIA.DAL
         }
 
         /// <summary>
-        /// Saves the table's rows to the table of the same name: as new rows (the key given by
-        /// the database), or as updates of the rows with their keys.
+        /// Saves the table's rows to the table of the same name as new rows, the key given by
+        /// the database.
         /// </summary>
         public static void SaveDataTable(DataTable table, bool isUpdate)
         {
@@ -95,18 +95,7 @@ namespace RENDATIA.DAL
                             values.Add("@p" + values.Count);
                             command.Parameters.AddWithValue(values[values.Count - 1], row[column]);
                         }
-                        if (isUpdate)
-                        {
-                            List<string> sets = new List<string>();
-                            for (int i = 0; i < columns.Count; i++)
-                                sets.Add(columns[i] + " = " + values[i]);
-                            command.CommandText = "UPDATE \"" + table.TableName + "\" SET " + string.Join(", ", sets.ToArray()) + " WHERE \"" + key + "\" = @key";
-                            command.Parameters.AddWithValue("@key", row[key]);
-                        }
-                        else
-                        {
-                            command.CommandText = "INSERT INTO \"" + table.TableName + "\" (" + string.Join(", ", columns.ToArray()) + ") VALUES (" + string.Join(", ", values.ToArray()) + ")";
-                        }
+                        command.CommandText = "INSERT INTO \"" + table.TableName + "\" (" + string.Join(", ", columns.ToArray()) + ") VALUES (" + string.Join(", ", values.ToArray()) + ")";
                         command.ExecuteNonQuery();
                     }
                 }
@@ -142,8 +131,6 @@ namespace RENDATIA.DAL
                 comboBox.Items.Clear();
             }
             DataTable table = FillDataSet(tableName, connectionString, criteria, joins, valueColumn, new string[] { displayColumn }).Tables[0];
-            if (addBlankItem)
-                table.Rows.InsertAt(table.NewRow(), 0);
             comboBox.DisplayMember = displayColumn;
             comboBox.ValueMember = valueColumn;
             comboBox.DataSource = table;

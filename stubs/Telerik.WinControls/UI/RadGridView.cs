@@ -42,9 +42,14 @@ namespace Telerik.WinControls.UI
             get { return new GridViewRowCollection(base.SelectedRows); }
         }
 
+        /// <summary>The current cell's row or, where no column is visible to hold a current cell, the selected row.</summary>
         public new GridViewRowInfo CurrentRow
         {
-            get { return base.CurrentRow == null ? null : new GridViewDataRowInfo(base.CurrentRow); }
+            get
+            {
+                DataGridViewRow row = base.CurrentRow ?? (base.SelectedRows.Count > 0 ? base.SelectedRows[0] : null);
+                return row == null ? null : new GridViewDataRowInfo(row);
+            }
         }
 
         public new event GridViewCellEventHandler CellDoubleClick;
@@ -53,6 +58,15 @@ namespace Telerik.WinControls.UI
         {
             base.OnCellDoubleClick(e);
             CellDoubleClick?.Invoke(this, new GridViewCellEventArgs(e.RowIndex, e.ColumnIndex));
+        }
+
+        /// <summary>As in the Telerik grid, a row header is a cell too: its double-click is a cell's, in column -1.</summary>
+        protected override void OnMouseDoubleClick(MouseEventArgs e)
+        {
+            base.OnMouseDoubleClick(e);
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.RowHeader)
+                CellDoubleClick?.Invoke(this, new GridViewCellEventArgs(hit.RowIndex, -1));
         }
     }
 
