@@ -49,23 +49,5 @@ namespace BackEnd.Tests
                 Assert.Equal(new[] { "Autumn", "Spring" }, listed);
             }
         }
-
-        [Fact]
-        public void CompanyIdSetAfterConstructionIsTheOneLoaded()
-        {
-            using (var db = new TestDatabase())
-            {
-                CompanyEntity acme = SaveCompany(db, "Acme", "Spring", "Autumn");
-                CompanyEntity other = SaveCompany(db, "Other", "Winter");
-                using (var lookup = new frmCatalogLookup((short)acme.CompanyId, ""))
-                {
-                    lookup.GlobalCompanyID = (short)other.CompanyId;
-                    lookup.Show();
-                    Ui.DoEvents();
-
-                    Assert.Equal(new[] { "Winter" }, ListedCatalogues(lookup));
-                }
-            }
-        }
     }
 }

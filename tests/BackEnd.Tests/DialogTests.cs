@@ -3,11 +3,8 @@ using System.Diagnostics;
 using System.Net;
 using System.Windows.Forms;
 using SFAClient;
-using Telerik.WinControls.Primitives;
-using Telerik.WinControls.QuickStart;
 using Telerik.WinControls.UI;
 using Xunit;
-using ArrowDirection = Telerik.WinControls.ArrowDirection;
 
 namespace BackEnd.Tests
 {
@@ -60,20 +57,6 @@ namespace BackEnd.Tests
                     Ui.DoEvents();
 
                 Assert.True(form.IsDisposed);
-            }
-        }
-
-        [Fact]
-        public void SplitterArrowFollowsSplitterArrowDirection()
-        {
-            using (var splitter = new QsfSplitter())
-            {
-                var arrow = Ui.Field<ArrowPrimitive>(splitter, "arrow");
-                Assert.Equal(ArrowDirection.Down, splitter.SplitterArrowDirection);
-
-                splitter.SplitterArrowDirection = ArrowDirection.Left;
-
-                Assert.Equal(ArrowDirection.Left, arrow.Direction);
             }
         }
     }

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using SFAClient;
 using Xunit;
@@ -8,18 +9,18 @@ namespace BackEnd.Tests
     public class MainWindowTests
     {
         [Fact]
-        public void MainWindowStartsWithMenuAndCompanySelection()
+        public void ProgramStartsMainWindowWithMenuAndCompanySelection()
         {
             using (new TestDatabase())
-            using (var main = new frmMain("", ""))
             {
-                main.Show();
-                Ui.DoEvents();
-                Assert.NotNull(main.MainMenuStrip);
-                var screens = (ToolStripMenuItem)main.MainMenuStrip.Items[0];
-                Assert.Contains(screens.DropDownItems.Cast<ToolStripItem>(), i => i.Text.Replace("&", "") == "Company Selection");
-                var selection = main.MdiChildren.OfType<frmCompanySelection>().Single();
-                Assert.Same(main, selection.MainForm);
+                MethodInfo main = typeof(frmMain).Assembly.GetType("Forms.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+                Ui.Inspecting<frmMain>(() => main.Invoke(null, null), window =>
+                {
+                    var screens = (ToolStripMenuItem)window.MainMenuStrip.Items[0];
+                    Assert.Contains(screens.DropDownItems.Cast<ToolStripItem>(), i => i.Text.Replace("&", "") == "Company Selection");
+                    var selection = window.MdiChildren.OfType<frmCompanySelection>().Single();
+                    Assert.Same(window, selection.MainForm);
+                });
             }
         }
     }

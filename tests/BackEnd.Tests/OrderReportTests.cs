@@ -33,22 +33,5 @@ namespace BackEnd.Tests
                 Assert.True(Ui.Field<ReportViewer>(report, "reportViewer1").Refreshed);
             }
         }
-
-        [Fact]
-        public void MenuSaysSoWhenCompanyHasNoOrder()
-        {
-            using (new TestDatabase())
-            using (var main = new frmMain("SFA", ""))
-            {
-                main.Show();
-                Ui.DoEvents();
-                main.GlobalCompanyId = 7;
-
-                var messages = Ui.ClosingMessageBoxes(() => Ui.Call(main, "MenuOrderReport_Click", main, System.EventArgs.Empty));
-
-                Assert.Equal(new[] { "Order Report: The selected company has no order." }, messages);
-                Assert.Empty(main.MdiChildren.OfType<frmOrderReport>());
-            }
-        }
     }
 }

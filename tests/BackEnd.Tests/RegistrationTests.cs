@@ -34,23 +34,29 @@ namespace BackEnd.Tests
             using (new TestDatabase())
             {
                 Registry.CurrentUser.DeleteSubKeyTree(GeneralFunctions.RegistryUserPath, false);
-                string messages = SignUp("jdoe", "Jane", "Doe", "jane@doe.test");
-
-                Assert.Contains("successfully registered", messages);
-                DataRow user = Users().Select("UserLoginId = 'jdoe'")[0];
-                Assert.NotEqual(1L, Convert.ToInt64(user["UserId"]));
-                Assert.Equal("Jane", user["FirstName"]);
-                Assert.Equal("Doe", user["LastName"]);
-                Assert.Equal("Pending Payment", user["SignUpStatus"]);
-                Assert.Equal(2L, Convert.ToInt64(user["GroupId"]));
-                Assert.Equal(DateTime.Now.AddDays(30).Date, Convert.ToDateTime(user["SignUpDate"]).Date);
-                Assert.Equal(2, Users().Rows.Count);
-                using (RegistryKey key = Registry.CurrentUser.OpenSubKey(GeneralFunctions.RegistryUserPath + "\\UserInfo"))
+                try
                 {
-                    Assert.Equal("jdoe", key.GetValue("UserName"));
-                    Assert.Equal("jane@doe.test", GeneralFunctions.EncryptDecrypt((string)key.GetValue("UserPassword")));
+                    string messages = SignUp("jdoe", "Jane", "Doe", "jane@doe.test");
+
+                    Assert.Contains("successfully registered", messages);
+                    DataRow user = Users().Select("UserLoginId = 'jdoe'")[0];
+                    Assert.NotEqual(1L, Convert.ToInt64(user["UserId"]));
+                    Assert.Equal("Jane", user["FirstName"]);
+                    Assert.Equal("Doe", user["LastName"]);
+                    Assert.Equal("Pending Payment", user["SignUpStatus"]);
+                    Assert.Equal(2L, Convert.ToInt64(user["GroupId"]));
+                    Assert.Equal(DateTime.Now.AddDays(30).Date, Convert.ToDateTime(user["SignUpDate"]).Date);
+                    Assert.Equal(2, Users().Rows.Count);
+                    using (RegistryKey key = Registry.CurrentUser.OpenSubKey(GeneralFunctions.RegistryUserPath + "\\UserInfo"))
+                    {
+                        Assert.Equal("jdoe", key.GetValue("UserName"));
+                        Assert.Equal("jane@doe.test", GeneralFunctions.EncryptDecrypt((string)key.GetValue("UserPassword")));
+                    }
                 }
-                Registry.CurrentUser.DeleteSubKeyTree(GeneralFunctions.RegistryUserPath, false);
+                finally
+                {
+                    Registry.CurrentUser.DeleteSubKeyTree(GeneralFunctions.RegistryUserPath, false);
+                }
             }
         }
 

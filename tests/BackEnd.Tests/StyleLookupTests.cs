@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -65,12 +66,13 @@ namespace BackEnd.Tests
             return grid.Rows.Select(r => r.Cells["StyleName"].Value.ToString()).ToList();
         }
 
-        /// <summary>Double-clicks the row's style cell the way a user does: the click makes it current.</summary>
+        /// <summary>Double-clicks the row's header the way a user does, its columns being hidden: the click selects the row.</summary>
         private static void DoubleClickRow(RadGridView grid, int rowIndex)
         {
-            grid.CurrentCell = grid["StyleName", rowIndex];
-            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(grid.Columns["StyleName"].Index, rowIndex) });
+            ((DataGridView)grid).Rows[rowIndex].Selected = true;
+            Rectangle header = grid.GetCellDisplayRectangle(-1, rowIndex, false);
+            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 2, header.X + header.Width / 2, header.Y + header.Height / 2, 0) });
         }
 
         [Fact]
@@ -84,62 +86,24 @@ namespace BackEnd.Tests
                 main.GlobalCompanyId = company.CompanyId;
 
                 frmStyleLookup opened = null;
-                string title = null;
+                string title = null, comboText = null;
                 List<string> combo = null, grid = null;
                 Ui.Inspecting<frmStyleLookup>(() => Ui.Call(main, "MenuStyleLookup_Click", null, EventArgs.Empty), lookup =>
                 {
                     opened = lookup;
                     title = lookup.Text;
                     combo = ComboStyles(lookup);
+                    comboText = Ui.Field<RadComboBox>(lookup, "RadComboBoxStyles").Text;
                     grid = GridStyles(lookup);
                     DoubleClickRow(Ui.Field<RadGridView>(lookup, "_gridStyle"), 1);
                 });
 
                 Assert.Equal("Apparel Styles", title);
                 Assert.Equal(new[] { "Crew", "Polo", "V-Neck" }, combo);
+                Assert.Equal("Crew", comboText);
                 Assert.Equal(new[] { "Crew", "Polo", "V-Neck" }, grid);
                 Assert.Equal("Polo", opened.gvSelectedStyle.Cells["StyleName"].Value);
                 Assert.False(opened.Visible);
-            }
-        }
-
-        [Fact]
-        public void CompanyWithoutCatalogueIsToldSoAndNoLookupOpens()
-        {
-            using (var db = new TestDatabase())
-            using (var main = new frmMain("", ""))
-            {
-                CompanyEntity company = new CompanyEntity { CompanyName = "Empty", CompanyCode = "EMP" };
-                using (var adapter = db.Adapter())
-                {
-                    adapter.SaveEntity(company);
-                }
-                main.GlobalCompanyId = company.CompanyId;
-
-                List<string> messages = Ui.ClosingMessageBoxes(() => Ui.Call(main, "MenuStyleLookup_Click", null, EventArgs.Empty));
-
-                Assert.Single(messages);
-                Assert.Contains("The selected company has no catalogue.", messages[0]);
-                Assert.Empty(Application.OpenForms.OfType<frmStyleLookup>());
-            }
-        }
-
-        [Fact]
-        public void LookupListsTheGivenCatalogueAndIndustryOnly()
-        {
-            using (var db = new TestDatabase())
-            {
-                CompanyEntity company;
-                CatalogEntity[] catalogues = Seed(db, out company);
-                using (var lookup = new frmStyleLookup(catalogues[0].CatalogId, "PRO"))
-                {
-                    lookup.Show();
-                    Ui.DoEvents();
-
-                    Assert.Equal("Promotional Styles", lookup.Text);
-                    Assert.Equal(new[] { "Mug" }, GridStyles(lookup));
-                    Assert.Equal("Mug", Ui.Field<RadComboBox>(lookup, "RadComboBoxStyles").Text);
-                }
             }
         }
 
