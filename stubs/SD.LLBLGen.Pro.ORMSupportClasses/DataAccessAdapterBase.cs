@@ -23,7 +23,6 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		void FetchTypedList(IEntityFields2 fieldCollectionToFetch, DataTable dataTableToFill, IRelationPredicateBucket filterBucket);
 		void FetchTypedList(IEntityFields2 fieldCollectionToFetch, DataTable dataTableToFill, IRelationPredicateBucket filterBucket, int maxNumberOfItemsToReturn, ISortExpression sortClauses, bool allowDuplicates);
 		bool SaveEntity(IEntity2 entityToSave);
-		bool SaveEntity(IEntity2 entityToSave, bool refetchAfterSave, bool recurse);
 		bool DeleteEntity(IEntity2 entityToDelete);
 	}
 
@@ -568,20 +567,15 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 		#endregion
 
 		#region Save and delete
-		public bool SaveEntity(IEntity2 entityToSave)
-		{
-			return SaveEntity(entityToSave, false, true);
-		}
-
-		/// <summary>Inserts a new entity or updates a changed one, in one transaction; with recurse, the related
+		/// <summary>Inserts a new entity or updates a changed one, in one transaction; the related
 		/// entities it depends on are saved first and those that depend on it after.</summary>
-		public bool SaveEntity(IEntity2 entityToSave, bool refetchAfterSave, bool recurse)
+		public bool SaveEntity(IEntity2 entityToSave)
 		{
 			GetConnection();
 			_transaction = _connection.BeginTransaction();
 			try
 			{
-				SaveGraph(entityToSave, recurse, new HashSet<IEntity2>());
+				SaveGraph(entityToSave, new HashSet<IEntity2>());
 				_transaction.Commit();
 			}
 			catch
@@ -594,43 +588,33 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 				_transaction.Dispose();
 				_transaction = null;
 			}
-			if(refetchAfterSave)
-			{
-				FetchEntity(entityToSave);
-			}
 			return true;
 		}
 
-		private void SaveGraph(IEntity2 entity, bool recurse, HashSet<IEntity2> visited)
+		private void SaveGraph(IEntity2 entity, HashSet<IEntity2> visited)
 		{
 			if(entity == null || !visited.Add(entity))
 			{
 				return;
 			}
-			if(recurse)
+			foreach(IEntity2 dependent in entity.GetDependentRelatedEntities())
 			{
-				foreach(IEntity2 dependent in entity.GetDependentRelatedEntities())
-				{
-					SaveGraph(dependent, true, visited);
-				}
+				SaveGraph(dependent, visited);
 			}
 			SaveSingle(entity);
-			if(recurse)
+			foreach(IEntity2 depending in entity.GetDependingRelatedEntities())
 			{
-				foreach(IEntity2 depending in entity.GetDependingRelatedEntities())
+				SaveGraph(depending, visited);
+			}
+			foreach(IEntityCollection2 collection in entity.GetMemberEntityCollections())
+			{
+				if(collection == null)
 				{
-					SaveGraph(depending, true, visited);
+					continue;
 				}
-				foreach(IEntityCollection2 collection in entity.GetMemberEntityCollections())
+				foreach(IEntity2 member in new ArrayList(collection))
 				{
-					if(collection == null)
-					{
-						continue;
-					}
-					foreach(IEntity2 member in new ArrayList(collection))
-					{
-						SaveGraph(member, true, visited);
-					}
+					SaveGraph(member, visited);
 				}
 			}
 		}
