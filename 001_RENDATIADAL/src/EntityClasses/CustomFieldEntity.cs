@@ -734,7 +734,7 @@ namespace RENDATIA.DAL.EntityClasses
 		{
 			get
 			{
-				return new PrefetchPathElement2(new RENDATIA.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(CustomFieldGroupEntityFactory))), (IEntityRelation)GetRelationsForField("CustomFieldGroup")[0], (int)RENDATIA.DAL.EntityType.CustomFieldEntity, (int)RENDATIA.DAL.EntityType.CustomFieldGroupEntity, 0, null, null, null, null, "CustomFieldGroup", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+				return new PrefetchPathElement2(new RENDATIA.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(CustomFieldGroupEntityFactory))), (IEntityRelation)GetRelationsForField("CustomFieldGroup")[0], (int)RENDATIA.DAL.EntityType.CustomFieldEntity, (int)RENDATIA.DAL.EntityType.CustomFieldGroupEntity, 0, null, null, null, null, "CustomFieldGroup", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne);
 			}
 		}
 		/// <summary>Gets a dictionary with custom properties, the key is the property name, the value the property value. If no custom properties are availablem an empty dictionary is returned</summary>
