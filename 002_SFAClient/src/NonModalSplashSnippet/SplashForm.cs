@@ -24,6 +24,11 @@ namespace NonModalSplashSnippet
 
         protected override void Dispose( bool disposing )
         {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
