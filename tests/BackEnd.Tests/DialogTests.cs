@@ -25,7 +25,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void CrudNavigatorRaisesNewClickWhenNewIsClicked()
+        public void CrudNavigatorRaisesTheClickedButtonsEvent()
         {
             using (var form = new Form())
             {
@@ -33,12 +33,15 @@ namespace BackEnd.Tests
                 form.Controls.Add(navigator);
                 form.Show();
                 Ui.DoEvents();
-                int newClicks = 0;
+                int newClicks = 0, deleteClicks = 0;
                 navigator.NewClick += (sender, e) => newClicks++;
+                navigator.DeleteClick += (sender, e) => deleteClicks++;
 
                 navigator.rbtnNew.PerformClick();
+                navigator.rbtnDelete.PerformClick();
 
                 Assert.Equal(1, newClicks);
+                Assert.Equal(1, deleteClicks);
             }
         }
 

@@ -65,6 +65,11 @@ namespace SFAClient
             EditClick?.Invoke(this, new EventArgs());
         }
 
+        private void rbtnDelete_Click(object sender, EventArgs e)
+        {
+            DeleteClick?.Invoke(this, new EventArgs());
+        }
+
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>
@@ -122,6 +127,7 @@ namespace SFAClient
             this.rbtnDelete.Size = new Size(75, 24);
             this.rbtnDelete.TabIndex = 2;
             this.rbtnDelete.Text = "Delete";
+            this.rbtnDelete.Click += new EventHandler(this.rbtnDelete_Click);
             // 
             // bindingNavigator1
             // 
