@@ -13,7 +13,8 @@ namespace BackEnd.Tests
         [Fact]
         public void CustomDialogNoButtonEndsItWithNo()
         {
-            using (var dialog = new frmCustomDialog())
+            var dialog = new frmCustomDialog();
+            using (dialog)
             {
                 dialog.Show();
                 Ui.DoEvents();
@@ -22,6 +23,7 @@ namespace BackEnd.Tests
 
                 Assert.Equal(DialogResult.No, dialog.DialogResult);
             }
+            Assert.True(dialog.IsDisposed);
         }
 
         [Fact]

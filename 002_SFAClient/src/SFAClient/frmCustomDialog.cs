@@ -26,6 +26,11 @@ namespace SFAClient
 
         protected override void Dispose( bool disposing )
         {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose( disposing );
         }
 
         private void InitializeComponent()
