@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -66,13 +65,13 @@ namespace BackEnd.Tests
             return grid.Rows.Select(r => r.Cells["StyleName"].Value.ToString()).ToList();
         }
 
-        /// <summary>Double-clicks the row's header the way a user does, its columns being hidden: the click selects the row.</summary>
+        /// <summary>Double-clicks the row's style cell the way a user does: the click makes it the current cell.</summary>
         private static void DoubleClickRow(RadGridView grid, int rowIndex)
         {
-            ((DataGridView)grid).Rows[rowIndex].Selected = true;
-            Rectangle header = grid.GetCellDisplayRectangle(-1, rowIndex, false);
-            typeof(Control).GetMethod("OnMouseDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
-                .Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 2, header.X + header.Width / 2, header.Y + header.Height / 2, 0) });
+            DataGridViewCell cell = ((DataGridView)grid).Rows[rowIndex].Cells["StyleName"];
+            grid.CurrentCell = cell;
+            typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(grid, new object[] { new DataGridViewCellEventArgs(cell.ColumnIndex, rowIndex) });
         }
 
         [Fact]
