@@ -107,6 +107,29 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void OkPicksTheStyleChosenInTheCombo()
+        {
+            using (var db = new TestDatabase())
+            {
+                CompanyEntity company;
+                CatalogEntity[] catalogues = Seed(db, out company);
+                using (var lookup = new frmStyleLookup(catalogues[0].CatalogId, "APP"))
+                {
+                    lookup.Show();
+                    Ui.DoEvents();
+                    Ui.Field<RadComboBox>(lookup, "RadComboBoxStyles").SelectedIndex = 2;
+                    // OK disposes the lookup; its grid still holds the rows while the window goes.
+                    object picked = null;
+                    lookup.HandleDestroyed += (sender, e) => picked = lookup.gvSelectedStyle.Cells["StyleName"].Value;
+
+                    Ui.Field<RadButton>(lookup, "btnAddNew").PerformClick();
+
+                    Assert.Equal("V-Neck", picked);
+                }
+            }
+        }
+
+        [Fact]
         public void IndustryCodeWithQuoteIsMatchedAsText()
         {
             using (var db = new TestDatabase())

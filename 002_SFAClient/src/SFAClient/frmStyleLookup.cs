@@ -65,6 +65,16 @@ namespace SFAClient
 
 		private void btnFormOk_Click(object sender, EventArgs e)
 		{
+            this.gvSelectedStyle = null;
+            foreach (GridViewRowInfo row in _gridStyle.Rows)
+            {
+                object styleName = row.Cells["StyleName"].Value;
+                if (styleName != null && styleName.ToString() == RadComboBoxStyles.Text)
+                {
+                    this.gvSelectedStyle = row;
+                    break;
+                }
+            }
             Dispose(true);
         }
 
