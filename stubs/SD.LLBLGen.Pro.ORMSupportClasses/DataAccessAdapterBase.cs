@@ -165,7 +165,7 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 					}
 				}
 			}
-			if(!query.SqlAliases.ContainsKey(mainEntityName) && query.SqlAliases.Count > 0 && mainEntityName != null)
+			if(!query.SqlAliases.ContainsKey(mainEntityName) && query.SqlAliases.Count > 0)
 			{
 				throw new InvalidOperationException("The relations don't join " + mainEntityName + ".");
 			}

@@ -87,8 +87,9 @@ namespace SD.LLBLGen.Pro.ORMSupportClasses
 			info.AddValue("_markedForDeletion", _markedForDeletion);
 		}
 
-		/// <summary>Once the whole graph is deserialized, syncs the foreign key again with each related
-		/// entity on the primary key side; the generated constructor listens to its AfterSave already.</summary>
+		/// <summary>Once the whole graph is deserialized, records again each related entity on the primary
+		/// key side with its relation, so that its AfterSave, which the generated constructor listens to,
+		/// copies its key into this entity's foreign key.</summary>
 		void IDeserializationCallback.OnDeserialization(object sender)
 		{
 			foreach(KeyValuePair<string, object> relatedData in GetRelatedData())

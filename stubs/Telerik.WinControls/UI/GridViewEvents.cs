@@ -5,7 +5,7 @@ namespace Telerik.WinControls.UI
 {
     public delegate void GridViewCellEventHandler(object sender, GridViewCellEventArgs e);
 
-    /// <summary>Names the grid cell an event happened on; a row index below zero is a header.</summary>
+    /// <summary>Names the grid cell an event happened on; a row index below zero is a column header, a column index below zero a row header.</summary>
     public class GridViewCellEventArgs : EventArgs
     {
         public GridViewCellEventArgs(int rowIndex, int columnIndex)
