@@ -57,8 +57,8 @@ namespace BackEnd.Tests
                     Assert.Equal(new[] { "CAP", "COAT", "SHIRT" }, grid.Rows.Select(r => (string)r.Cells["ItemId"].Value));
                     Assert.Equal("Coat", grid.Rows[1].Cells["ItemDescription"].Value);
 
-                    var productLines = Ui.Field<RadComboBox>(catalog, "radComboBox1");
-                    Assert.Equal(new[] { "Summer 2026", "Winter 2026" }, productLines.Items.Cast<object>().Select(productLines.GetItemText));
+                    var catalogues = Ui.Field<RadComboBox>(catalog, "radComboBox1");
+                    Assert.Equal(new[] { "Summer 2026", "Winter 2026" }, catalogues.Items.Cast<object>().Select(catalogues.GetItemText));
 
                     Assert.False(Ui.Field<RadLabel>(catalog, "lblCatalogHeading").Visible);
                     Assert.False(Ui.Field<RadLabel>(catalog, "lblProductName").Visible);

@@ -39,7 +39,7 @@ namespace BackEnd.Tests
                         Assert.Null(grid.Rows[0].Cells["IsDefaultCompany"].Value);
                         Assert.Equal(Constants.DefaultCompany, grid.Rows[1].Cells["IsDefaultCompany"].Value);
 
-                        ((System.Windows.Forms.DataGridView)grid).ClearSelection();
+                        grid.ClearSelection();
                         ((System.Windows.Forms.DataGridView)grid).Rows[1].Selected = true;
                         Ui.Call(selection, "btnAccept_Click", selection, EventArgs.Empty);
 
