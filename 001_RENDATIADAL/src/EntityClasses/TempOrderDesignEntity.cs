@@ -339,8 +339,8 @@ namespace RENDATIA.DAL.EntityClasses
 		public override List<IEntityCollection2> GetMemberEntityCollections()
 		{
 			// There are no collection members, so the returned list is always empty.
-			List<IEntityCollection2> collectionsQueue = new List<IEntityCollection2>();
-			return collectionsQueue;
+			List<IEntityCollection2> toReturn = new List<IEntityCollection2>();
+			return toReturn;
 		}
 
 		/// <summary>ISerializable member. Does custom serialization so event handlers do not get serialized.</summary>
@@ -432,25 +432,7 @@ namespace RENDATIA.DAL.EntityClasses
 		/// <param name="resetFKFields">When set will reset the FK fields which enabled to find a new Company.</param>
 		private void DesetupSyncCompany(bool signalRelatedEntity, bool resetFKFields)
 		{
-			var andEntity = this._company;
-			var direction = new PropertyChangedEventHandler(OnCompanyPropertyChanged);
-			var fieldName = "Company";
-			var relation = Relations.CompanyEntityUsingCompanyId;
-			var setPropertyValue = true;
-			var signalRelatedEntityParam = signalRelatedEntity;
-			var auxEntityPropertyNameToSignalParam = "TempOrderDesign";
-			var resetFKFieldsParam = resetFKFields;
-			var fieldIndexesToReset = new int[] { (int)TempOrderDesignFieldIndex.CompanyId};
-			PerformDesetupSyncRelatedEntity(
-				andEntity, 
-				direction, 
-				fieldName, 
-				relation, 
-				setPropertyValue, 
-				signalRelatedEntityParam, 
-				auxEntityPropertyNameToSignalParam, 
-				resetFKFieldsParam, 
-				fieldIndexesToReset);
+			PerformDesetupSyncRelatedEntity(this._company, new PropertyChangedEventHandler(OnCompanyPropertyChanged), "Company", Relations.CompanyEntityUsingCompanyId, true, signalRelatedEntity, "TempOrderDesign", resetFKFields, new int[] { (int)TempOrderDesignFieldIndex.CompanyId});
 			// The field is cleared only after the base routine has used it, because
 			// PerformDesetupSyncRelatedEntity takes the old entity as its first argument.
 			this._company = null;
@@ -488,27 +470,9 @@ namespace RENDATIA.DAL.EntityClasses
 		/// <param name="resetFKFields">When set will reset the FK fields which enabled to find a new Design.</param>
 		private void DesetupSyncDesign(bool signalRelatedEntity, bool resetFKFields)
 		{
-			var andEntity = this._design;
-			var direction = new PropertyChangedEventHandler(OnDesignPropertyChanged);
-			var fieldName = "Design";
-			var relation = Relations.DesignEntityUsingDesignCodeCompanyId;
-			var setPropertyValue = true;
-			var signalRelatedEntityParam = signalRelatedEntity;
-			var auxEntityPropertyNameToSignalParam = "TempOrderDesign";
-			var resetFKFieldsParam = resetFKFields;
 			// Resetting Design clears both DesignCode and CompanyId, so unsetting Design also
 			// clears the CompanyId that the Company link relies on.
-			var fieldIndexesToReset = new int[] { (int)TempOrderDesignFieldIndex.DesignCode, (int)TempOrderDesignFieldIndex.CompanyId};
-			PerformDesetupSyncRelatedEntity(
-				andEntity, 
-				direction, 
-				fieldName, 
-				relation, 
-				setPropertyValue, 
-				signalRelatedEntityParam, 
-				auxEntityPropertyNameToSignalParam, 
-				resetFKFieldsParam, 
-				fieldIndexesToReset);
+			PerformDesetupSyncRelatedEntity(this._design, new PropertyChangedEventHandler(OnDesignPropertyChanged), "Design", Relations.DesignEntityUsingDesignCodeCompanyId, true, signalRelatedEntity, "TempOrderDesign", resetFKFields, new int[] { (int)TempOrderDesignFieldIndex.DesignCode, (int)TempOrderDesignFieldIndex.CompanyId});
 			// Cleared after the base call for the same reason as in DesetupSyncCompany.
 			this._design = null;
 		}
@@ -849,7 +813,7 @@ namespace RENDATIA.DAL.EntityClasses
 		[System.Xml.Serialization.XmlIgnore]
 		public override int LLBLGenProEntityTypeValue
 		{
-			get { return 27;}
+			get { return (int)RENDATIA.DAL.EntityType.TempOrderDesignEntity;}
 		}
 
 		#endregion
