@@ -3901,7 +3901,7 @@ namespace RENDATIA.DAL.EntityClasses
 			{
 				// This number identifies Company among the entity types; it has to stay unique and
 				// unchanged for code that switches on the type value.
-				return 1;
+				return (int)RENDATIA.DAL.EntityType.CompanyEntity;
 			}
 		}
 

@@ -645,18 +645,16 @@ namespace RENDATIA.DAL.EntityClasses
 		public static IPrefetchPathElement2 PrefetchPathCustomField
 		{
 			// The relation is taken from GetRelationsForField, so the prefetch joins on FieldId
-			// exactly as GetRelationInfoCustomField does. The 13 here equals
-			// LLBLGenProEntityTypeValue.
-			get	{ return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(CustomFieldEntityFactory))),	(IEntityRelation)GetRelationsForField("CustomField")[0], 13, 4, 0, null, null, null, null, "CustomField", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			// exactly as GetRelationInfoCustomField does.
+			get	{ return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(CustomFieldEntityFactory))),	(IEntityRelation)GetRelationsForField("CustomField")[0], (int)RENDATIA.DAL.EntityType.ItemFieldEntity, (int)RENDATIA.DAL.EntityType.CustomFieldEntity, 0, null, null, null, null, "CustomField", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>Creates a new PrefetchPathElement2 object which contains all the information to prefetch the related entities of type 'ItemMaster' for this entity.</summary>
 		/// <returns>Ready to use IPrefetchPathElement2 implementation.</returns>
 		public static IPrefetchPathElement2 PrefetchPathItemMaster
 		{
-			// This prefetch uses the composite relation on ItemId, CatalogId and CompanyId. The 13
-			// here equals LLBLGenProEntityTypeValue.
-			get	{ return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(ItemMasterEntityFactory))),	(IEntityRelation)GetRelationsForField("ItemMaster")[0], 13, 16, 0, null, null, null, null, "ItemMaster", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
+			// This prefetch uses the composite relation on ItemId, CatalogId and CompanyId.
+			get	{ return new PrefetchPathElement2(new EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(ItemMasterEntityFactory))),	(IEntityRelation)GetRelationsForField("ItemMaster")[0], (int)RENDATIA.DAL.EntityType.ItemFieldEntity, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, 0, null, null, null, null, "ItemMaster", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne); }
 		}
 
 		/// <summary>The custom properties for the type of this entity instance.</summary>
@@ -813,7 +811,7 @@ namespace RENDATIA.DAL.EntityClasses
 		{ 
 			// This value must match the ItemFieldEntity member of EntityType that is used by
 			// CreateFields.
-			get { return 13; }
+			get { return (int)RENDATIA.DAL.EntityType.ItemFieldEntity; }
 		}
 
 		#endregion

@@ -1562,7 +1562,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// keeps the empty alias, so the join through order lines has a name to refer to.
 				// Every m:n path through OrderDetail in this class uses the same alias string, so
 				// changing it here alone makes this path differ from its siblings.
-				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CatalogEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CatalogEntityFactory))), relation, 16, 0, 0, null, null, GetRelationsForField("CatalogCollectionViaOrderDetail"), null, "CatalogCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CatalogEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CatalogEntityFactory))), relation, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, (int)RENDATIA.DAL.EntityType.CatalogEntity, 0, null, null, GetRelationsForField("CatalogCollectionViaOrderDetail"), null, "CatalogCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1577,10 +1577,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// which supplies the second hop.
 				IEntityRelation relation  = ItemMasterEntity.Relations.ItemListEntityUsingItemIdCatalogIdCompanyId;
 				relation.SetAliases(string.Empty, "ItemList_");
-				// The arguments passed after the relation are literal numbers, not EntityType
-				// casts. Keep them in step with the generated entity type values if those ever
-				// change.
-				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CompanyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CompanyEntityFactory))), relation, 16, 1, 0, null, null, GetRelationsForField("CompanyCollectionViaItemList"), null, "CompanyCollectionViaItemList", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CompanyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CompanyEntityFactory))), relation, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, (int)RENDATIA.DAL.EntityType.CompanyEntity, 0, null, null, GetRelationsForField("CompanyCollectionViaItemList"), null, "CompanyCollectionViaItemList", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1594,7 +1591,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// aliased "ItemSize_", and it joins on the three-field item key.
 				IEntityRelation relation  = ItemMasterEntity.Relations.ItemSizeEntityUsingItemIdCatalogIdCompanyId;
 				relation.SetAliases(string.Empty, "ItemSize_");
-				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CompanyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CompanyEntityFactory))), relation, 16, 1, 0, null, null, GetRelationsForField("CompanyCollectionViaItemSize"), null, "CompanyCollectionViaItemSize", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CompanyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CompanyEntityFactory))), relation, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, (int)RENDATIA.DAL.EntityType.CompanyEntity, 0, null, null, GetRelationsForField("CompanyCollectionViaItemSize"), null, "CompanyCollectionViaItemSize", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1609,7 +1606,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// same alias.
 				IEntityRelation relation  = ItemMasterEntity.Relations.OrderDetailEntityUsingItemIdCatalogIdCompanyId;
 				relation.SetAliases(string.Empty, "OrderDetail_");
-				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CompanyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CompanyEntityFactory))), relation, 16, 1, 0, null, null, GetRelationsForField("CompanyCollectionViaOrderDetail"), null, "CompanyCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CompanyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CompanyEntityFactory))), relation, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, (int)RENDATIA.DAL.EntityType.CompanyEntity, 0, null, null, GetRelationsForField("CompanyCollectionViaOrderDetail"), null, "CompanyCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1623,7 +1620,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// CatalogId and CompanyId.
 				IEntityRelation relation  = ItemMasterEntity.Relations.ItemImageEntityUsingItemIdCatalogIdCompanyId;
 				relation.SetAliases(string.Empty, "ItemImage_");
-				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CompanyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CompanyEntityFactory))), relation, 16, 1, 0, null, null, GetRelationsForField("CompanyCollectionViaItemImage"), null, "CompanyCollectionViaItemImage", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CompanyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CompanyEntityFactory))), relation, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, (int)RENDATIA.DAL.EntityType.CompanyEntity, 0, null, null, GetRelationsForField("CompanyCollectionViaItemImage"), null, "CompanyCollectionViaItemImage", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1637,7 +1634,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// the same three-field key as the ItemDimension collection below.
 				IEntityRelation relation  = ItemMasterEntity.Relations.ItemDimensionEntityUsingItemIdCatalogIdCompanyId;
 				relation.SetAliases(string.Empty, "ItemDimension_");
-				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CompanyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CompanyEntityFactory))), relation, 16, 1, 0, null, null, GetRelationsForField("CompanyCollectionViaItemDimension"), null, "CompanyCollectionViaItemDimension", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CompanyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CompanyEntityFactory))), relation, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, (int)RENDATIA.DAL.EntityType.CompanyEntity, 0, null, null, GetRelationsForField("CompanyCollectionViaItemDimension"), null, "CompanyCollectionViaItemDimension", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1651,7 +1648,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// like the ItemColor collection below.
 				IEntityRelation relation  = ItemMasterEntity.Relations.ItemColorEntityUsingItemIdCatalogIdCompanyId;
 				relation.SetAliases(string.Empty, "ItemColor_");
-				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CompanyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CompanyEntityFactory))), relation, 16, 1, 0, null, null, GetRelationsForField("CompanyCollectionViaItemColor"), null, "CompanyCollectionViaItemColor", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CompanyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CompanyEntityFactory))), relation, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, (int)RENDATIA.DAL.EntityType.CompanyEntity, 0, null, null, GetRelationsForField("CompanyCollectionViaItemColor"), null, "CompanyCollectionViaItemColor", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1665,7 +1662,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// like the ItemAttachment collection below.
 				IEntityRelation relation  = ItemMasterEntity.Relations.ItemAttachmentEntityUsingItemIdCatalogIdCompanyId;
 				relation.SetAliases(string.Empty, "ItemAttachment_");
-				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CompanyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CompanyEntityFactory))), relation, 16, 1, 0, null, null, GetRelationsForField("CompanyCollectionViaItemAttachment"), null, "CompanyCollectionViaItemAttachment", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CompanyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CompanyEntityFactory))), relation, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, (int)RENDATIA.DAL.EntityType.CompanyEntity, 0, null, null, GetRelationsForField("CompanyCollectionViaItemAttachment"), null, "CompanyCollectionViaItemAttachment", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1680,7 +1677,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// lookup.
 				IEntityRelation relation  = ItemMasterEntity.Relations.ItemFieldEntityUsingItemIdCatalogIdCompanyId;
 				relation.SetAliases(string.Empty, "ItemField_");
-				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CustomFieldEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CustomFieldEntityFactory))), relation, 16, 4, 0, null, null, GetRelationsForField("CustomFieldCollectionViaItemField"), null, "CustomFieldCollectionViaItemField", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<CustomFieldEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.CustomFieldEntityFactory))), relation, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, (int)RENDATIA.DAL.EntityType.CustomFieldEntity, 0, null, null, GetRelationsForField("CustomFieldCollectionViaItemField"), null, "CustomFieldCollectionViaItemField", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1694,7 +1691,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// referenced by an order line for this item are returned.
 				IEntityRelation relation  = ItemMasterEntity.Relations.OrderDetailEntityUsingItemIdCatalogIdCompanyId;
 				relation.SetAliases(string.Empty, "OrderDetail_");
-				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<ItemColorEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.ItemColorEntityFactory))), relation, 16, 11, 0, null, null, GetRelationsForField("ItemColorCollectionViaOrderDetail"), null, "ItemColorCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<ItemColorEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.ItemColorEntityFactory))), relation, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, (int)RENDATIA.DAL.EntityType.ItemColorEntity, 0, null, null, GetRelationsForField("ItemColorCollectionViaOrderDetail"), null, "ItemColorCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1708,7 +1705,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// in a list row for this item are returned.
 				IEntityRelation relation  = ItemMasterEntity.Relations.ItemListEntityUsingItemIdCatalogIdCompanyId;
 				relation.SetAliases(string.Empty, "ItemList_");
-				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<ItemColorEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.ItemColorEntityFactory))), relation, 16, 11, 0, null, null, GetRelationsForField("ItemColorCollectionViaItemList"), null, "ItemColorCollectionViaItemList", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<ItemColorEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.ItemColorEntityFactory))), relation, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, (int)RENDATIA.DAL.EntityType.ItemColorEntity, 0, null, null, GetRelationsForField("ItemColorCollectionViaItemList"), null, "ItemColorCollectionViaItemList", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1722,7 +1719,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// for this item come back, not the item's whole ItemDimension set.
 				IEntityRelation relation  = ItemMasterEntity.Relations.OrderDetailEntityUsingItemIdCatalogIdCompanyId;
 				relation.SetAliases(string.Empty, "OrderDetail_");
-				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<ItemDimensionEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.ItemDimensionEntityFactory))), relation, 16, 12, 0, null, null, GetRelationsForField("ItemDimensionCollectionViaOrderDetail"), null, "ItemDimensionCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<ItemDimensionEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.ItemDimensionEntityFactory))), relation, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, (int)RENDATIA.DAL.EntityType.ItemDimensionEntity, 0, null, null, GetRelationsForField("ItemDimensionCollectionViaOrderDetail"), null, "ItemDimensionCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1735,7 +1732,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// This loads dimensions through ItemList rows that carry this item's key.
 				IEntityRelation relation  = ItemMasterEntity.Relations.ItemListEntityUsingItemIdCatalogIdCompanyId;
 				relation.SetAliases(string.Empty, "ItemList_");
-				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<ItemDimensionEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.ItemDimensionEntityFactory))), relation, 16, 12, 0, null, null, GetRelationsForField("ItemDimensionCollectionViaItemList"), null, "ItemDimensionCollectionViaItemList", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<ItemDimensionEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.ItemDimensionEntityFactory))), relation, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, (int)RENDATIA.DAL.EntityType.ItemDimensionEntity, 0, null, null, GetRelationsForField("ItemDimensionCollectionViaItemList"), null, "ItemDimensionCollectionViaItemList", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1749,7 +1746,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// "OrderDetail_" alias.
 				IEntityRelation relation  = ItemMasterEntity.Relations.OrderDetailEntityUsingItemIdCatalogIdCompanyId;
 				relation.SetAliases(string.Empty, "OrderDetail_");
-				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<ItemListEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.ItemListEntityFactory))), relation, 16, 15, 0, null, null, GetRelationsForField("ItemListCollectionViaOrderDetail"), null, "ItemListCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<ItemListEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.ItemListEntityFactory))), relation, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, (int)RENDATIA.DAL.EntityType.ItemListEntity, 0, null, null, GetRelationsForField("ItemListCollectionViaOrderDetail"), null, "ItemListCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1763,7 +1760,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// PrefetchPathItemSize, which loads the item's own size rows directly.
 				IEntityRelation relation  = ItemMasterEntity.Relations.OrderDetailEntityUsingItemIdCatalogIdCompanyId;
 				relation.SetAliases(string.Empty, "OrderDetail_");
-				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<ItemSizeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.ItemSizeEntityFactory))), relation, 16, 17, 0, null, null, GetRelationsForField("ItemSizeCollectionViaOrderDetail"), null, "ItemSizeCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<ItemSizeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.ItemSizeEntityFactory))), relation, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, (int)RENDATIA.DAL.EntityType.ItemSizeEntity, 0, null, null, GetRelationsForField("ItemSizeCollectionViaOrderDetail"), null, "ItemSizeCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1776,7 +1773,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// This loads sizes reachable through ItemList rows for this item.
 				IEntityRelation relation  = ItemMasterEntity.Relations.ItemListEntityUsingItemIdCatalogIdCompanyId;
 				relation.SetAliases(string.Empty, "ItemList_");
-				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<ItemSizeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.ItemSizeEntityFactory))), relation, 16, 17, 0, null, null, GetRelationsForField("ItemSizeCollectionViaItemList"), null, "ItemSizeCollectionViaItemList", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<ItemSizeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.ItemSizeEntityFactory))), relation, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, (int)RENDATIA.DAL.EntityType.ItemSizeEntity, 0, null, null, GetRelationsForField("ItemSizeCollectionViaItemList"), null, "ItemSizeCollectionViaItemList", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -1790,7 +1787,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// through the "OrderDetail_" alias.
 				IEntityRelation relation  = ItemMasterEntity.Relations.OrderDetailEntityUsingItemIdCatalogIdCompanyId;
 				relation.SetAliases(string.Empty, "OrderDetail_");
-				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<OrderHeaderEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.OrderHeaderEntityFactory))), relation, 16, 21, 0, null, null, GetRelationsForField("OrderHeaderCollectionViaOrderDetail"), null, "OrderHeaderCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2((IEntityCollection2)new HelperClasses.EntityCollection<OrderHeaderEntity>(EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.OrderHeaderEntityFactory))), relation, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, (int)RENDATIA.DAL.EntityType.OrderHeaderEntity, 0, null, null, GetRelationsForField("OrderHeaderCollectionViaOrderDetail"), null, "OrderHeaderCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -2411,7 +2408,7 @@ namespace RENDATIA.DAL.EntityClasses
             {
                 // This is a fixed type value for this entity class. Changing it changes which
                 // entity type instances of this class report to the framework.
-                return 16;
+                return (int)RENDATIA.DAL.EntityType.ItemMasterEntity;
             }
         }
 

@@ -533,9 +533,7 @@ namespace RENDATIA.DAL.EntityClasses
 		{
 			get
 			{
-				// 23 is this entity's type value, the same one returned by
-				// LLBLGenProEntityTypeValue.
-				return new PrefetchPathElement2(new RENDATIA.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(IndustryEntityFactory))), (IEntityRelation)GetRelationsForField("Industry")[0], 23, 9, 0, null, null, null, null, "Industry", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
+				return new PrefetchPathElement2(new RENDATIA.DAL.HelperClasses.EntityCollection(EntityFactoryCache2.GetEntityFactory(typeof(IndustryEntityFactory))), (IEntityRelation)GetRelationsForField("Industry")[0], (int)RENDATIA.DAL.EntityType.SettingEntity, (int)RENDATIA.DAL.EntityType.IndustryEntity, 0, null, null, null, null, "Industry", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne);
 			}
 		}
 
@@ -699,7 +697,7 @@ namespace RENDATIA.DAL.EntityClasses
 		public override int LLBLGenProEntityTypeValue 
 		{ 
 			// Must stay equal to the EntityType value used in CreateFields and the prefetch path.
-			get { return 23; }
+			get { return (int)RENDATIA.DAL.EntityType.SettingEntity; }
 		}
 		#endregion
 
