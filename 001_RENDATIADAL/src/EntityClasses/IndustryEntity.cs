@@ -159,7 +159,7 @@ namespace RENDATIA.DAL.EntityClasses
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
 			#pragma warning disable 168
-			int numberOfRelationsNotDone = 0;
+			int numberOfOneWayRelations = 0;
 			#pragma warning restore 168
 			switch(propertyName)
 			{

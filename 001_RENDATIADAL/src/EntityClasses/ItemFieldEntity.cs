@@ -241,12 +241,12 @@ namespace RENDATIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int setCount = 0;
+			int numberOfOneWayRelations = 0;
 
 			switch (propertyName)
 			{
 				case null:
-					return (setCount > 0) || base.CheckOneWayRelations(null);
+					return (numberOfOneWayRelations > 0) || base.CheckOneWayRelations(null);
 				default:
 					return base.CheckOneWayRelations(propertyName);
 			}

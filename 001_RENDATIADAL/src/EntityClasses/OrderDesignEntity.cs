@@ -555,11 +555,11 @@ namespace RENDATIA.DAL.EntityClasses
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected override bool CheckOneWayRelations(string propertyName)
 		{
-			int numberOfFoundDependentRelations = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				case null:
-					return numberOfFoundDependentRelations > 0 ? true : base.CheckOneWayRelations(null);
+					return numberOfOneWayRelations > 0 ? true : base.CheckOneWayRelations(null);
 			}
 			return base.CheckOneWayRelations(propertyName);
 		}

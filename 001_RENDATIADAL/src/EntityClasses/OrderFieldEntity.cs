@@ -201,11 +201,11 @@ namespace RENDATIA.DAL.EntityClasses
 		{
 			// This entity has no one-to-many navigators, so every property name is passed on to
 			// the base implementation.
-			int numberOfOne2ManyRelations = 0;
+			int numberOfOneWayRelations = 0;
 			switch(propertyName)
 			{
 				default:
-					if(numberOfOne2ManyRelations == 0)
+					if(numberOfOneWayRelations == 0)
 					{
 						return base.CheckOneWayRelations(propertyName);
 					}
