@@ -332,7 +332,7 @@ namespace RENDATIA.DAL.EntityClasses
 
 		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
 		/// </summary>
-		public static IPrefetchPathElement2 PrefetchPathOrderDetail { get { return new PrefetchPathElement2(new EntityCollection<OrderDetailEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(OrderDetailEntityFactory))),	(IEntityRelation)GetRelationsForField("OrderDetail")[0], (int)RENDATIA.DAL.EntityType.CatalogEntity, (int)RENDATIA.DAL.EntityType.OrderDetailEntity, 0, null, null, null, null, "OrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}}
+		public static IPrefetchPathElement2 PrefetchPathOrderDetail { get { return new PrefetchPathElement2(new EntityCollection<OrderDetailEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OrderDetailEntityFactory))),	(IEntityRelation)GetRelationsForField("OrderDetail")[0], (int)RENDATIA.DAL.EntityType.CatalogEntity, (int)RENDATIA.DAL.EntityType.OrderDetailEntity, 0, null, null, null, null, "OrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany);}}
 
 		/// <summary> Creates a new prefetch path element which can be used to build up an including path that can be used as a PrefetchPath.<br/> 
 		/// </summary>
@@ -342,7 +342,7 @@ namespace RENDATIA.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = Relations.OrderDetailEntityUsingCatalogIdCompanyId;
 				intermediateRelation.SetAliases(string.Empty, "OrderDetail_");
-				return new PrefetchPathElement2(new EntityCollection<CompanyEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(CompanyEntityFactory))), intermediateRelation, (int)RENDATIA.DAL.EntityType.CatalogEntity, (int)RENDATIA.DAL.EntityType.CompanyEntity, 0, null, null, GetRelationsForField("CompanyCollectionViaOrderDetail"), null, "CompanyCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection<CompanyEntity>(EntityFactoryCache2.GetEntityFactory(typeof(CompanyEntityFactory))), intermediateRelation, (int)RENDATIA.DAL.EntityType.CatalogEntity, (int)RENDATIA.DAL.EntityType.CompanyEntity, 0, null, null, GetRelationsForField("CompanyCollectionViaOrderDetail"), null, "CompanyCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -354,7 +354,7 @@ namespace RENDATIA.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = Relations.OrderDetailEntityUsingCatalogIdCompanyId;
 				intermediateRelation.SetAliases(string.Empty, "OrderDetail_");
-				return new PrefetchPathElement2(new EntityCollection<ItemColorEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(ItemColorEntityFactory))), intermediateRelation, (int)RENDATIA.DAL.EntityType.CatalogEntity, (int)RENDATIA.DAL.EntityType.ItemColorEntity, 0, null, null, GetRelationsForField("ItemColorCollectionViaOrderDetail"), null, "ItemColorCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection<ItemColorEntity>(EntityFactoryCache2.GetEntityFactory(typeof(ItemColorEntityFactory))), intermediateRelation, (int)RENDATIA.DAL.EntityType.CatalogEntity, (int)RENDATIA.DAL.EntityType.ItemColorEntity, 0, null, null, GetRelationsForField("ItemColorCollectionViaOrderDetail"), null, "ItemColorCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -366,7 +366,7 @@ namespace RENDATIA.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = Relations.OrderDetailEntityUsingCatalogIdCompanyId;
 				intermediateRelation.SetAliases(string.Empty, "OrderDetail_");
-				return new PrefetchPathElement2(new EntityCollection<ItemDimensionEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(ItemDimensionEntityFactory))), intermediateRelation, (int)RENDATIA.DAL.EntityType.CatalogEntity, (int)RENDATIA.DAL.EntityType.ItemDimensionEntity, 0, null, null, GetRelationsForField("ItemDimensionCollectionViaOrderDetail"), null, "ItemDimensionCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection<ItemDimensionEntity>(EntityFactoryCache2.GetEntityFactory(typeof(ItemDimensionEntityFactory))), intermediateRelation, (int)RENDATIA.DAL.EntityType.CatalogEntity, (int)RENDATIA.DAL.EntityType.ItemDimensionEntity, 0, null, null, GetRelationsForField("ItemDimensionCollectionViaOrderDetail"), null, "ItemDimensionCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -378,7 +378,7 @@ namespace RENDATIA.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = Relations.OrderDetailEntityUsingCatalogIdCompanyId;
 				intermediateRelation.SetAliases(string.Empty, "OrderDetail_");
-				return new PrefetchPathElement2(new EntityCollection<ItemListEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(ItemListEntityFactory))), intermediateRelation, (int)RENDATIA.DAL.EntityType.CatalogEntity, (int)RENDATIA.DAL.EntityType.ItemListEntity, 0, null, null, GetRelationsForField("ItemListCollectionViaOrderDetail"), null, "ItemListCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection<ItemListEntity>(EntityFactoryCache2.GetEntityFactory(typeof(ItemListEntityFactory))), intermediateRelation, (int)RENDATIA.DAL.EntityType.CatalogEntity, (int)RENDATIA.DAL.EntityType.ItemListEntity, 0, null, null, GetRelationsForField("ItemListCollectionViaOrderDetail"), null, "ItemListCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -390,7 +390,7 @@ namespace RENDATIA.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = Relations.OrderDetailEntityUsingCatalogIdCompanyId;
 				intermediateRelation.SetAliases(string.Empty, "OrderDetail_");
-				return new PrefetchPathElement2(new EntityCollection<ItemMasterEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(ItemMasterEntityFactory))), intermediateRelation, (int)RENDATIA.DAL.EntityType.CatalogEntity, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, 0, null, null, GetRelationsForField("ItemMasterCollectionViaOrderDetail"), null, "ItemMasterCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection<ItemMasterEntity>(EntityFactoryCache2.GetEntityFactory(typeof(ItemMasterEntityFactory))), intermediateRelation, (int)RENDATIA.DAL.EntityType.CatalogEntity, (int)RENDATIA.DAL.EntityType.ItemMasterEntity, 0, null, null, GetRelationsForField("ItemMasterCollectionViaOrderDetail"), null, "ItemMasterCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -402,7 +402,7 @@ namespace RENDATIA.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = Relations.OrderDetailEntityUsingCatalogIdCompanyId;
 				intermediateRelation.SetAliases(string.Empty, "OrderDetail_");
-				return new PrefetchPathElement2(new EntityCollection<ItemSizeEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(ItemSizeEntityFactory))), intermediateRelation, (int)RENDATIA.DAL.EntityType.CatalogEntity, (int)RENDATIA.DAL.EntityType.ItemSizeEntity, 0, null, null, GetRelationsForField("ItemSizeCollectionViaOrderDetail"), null, "ItemSizeCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection<ItemSizeEntity>(EntityFactoryCache2.GetEntityFactory(typeof(ItemSizeEntityFactory))), intermediateRelation, (int)RENDATIA.DAL.EntityType.CatalogEntity, (int)RENDATIA.DAL.EntityType.ItemSizeEntity, 0, null, null, GetRelationsForField("ItemSizeCollectionViaOrderDetail"), null, "ItemSizeCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 
@@ -414,7 +414,7 @@ namespace RENDATIA.DAL.EntityClasses
 			{
 				IEntityRelation intermediateRelation = Relations.OrderDetailEntityUsingCatalogIdCompanyId;
 				intermediateRelation.SetAliases(string.Empty, "OrderDetail_");
-				return new PrefetchPathElement2(new EntityCollection<OrderHeaderEntity>((IEntityFactory2)EntityFactoryCache2.GetEntityFactory(typeof(OrderHeaderEntityFactory))), intermediateRelation, (int)RENDATIA.DAL.EntityType.CatalogEntity, (int)RENDATIA.DAL.EntityType.OrderHeaderEntity, 0, null, null, GetRelationsForField("OrderHeaderCollectionViaOrderDetail"), null, "OrderHeaderCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
+				return new PrefetchPathElement2(new EntityCollection<OrderHeaderEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OrderHeaderEntityFactory))), intermediateRelation, (int)RENDATIA.DAL.EntityType.CatalogEntity, (int)RENDATIA.DAL.EntityType.OrderHeaderEntity, 0, null, null, GetRelationsForField("OrderHeaderCollectionViaOrderDetail"), null, "OrderHeaderCollectionViaOrderDetail", SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToMany);
 			}
 		}
 

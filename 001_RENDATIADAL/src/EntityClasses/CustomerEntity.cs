@@ -613,7 +613,6 @@ namespace RENDATIA.DAL.EntityClasses
 		/// <param name="e">The <see cref="System.ComponentModel.PropertyChangedEventArgs"/> instance containing the event data.</param>
 		private void OnCompanyPropertyChanged( object sender, System.ComponentModel.PropertyChangedEventArgs e )
 		{
-			string propertyName = e.PropertyName;
 		}
 
 

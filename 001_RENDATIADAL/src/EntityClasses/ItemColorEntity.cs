@@ -1112,7 +1112,6 @@ namespace RENDATIA.DAL.EntityClasses
 		/// <summary>Event handler invoked when the field fieldIndex is changed. Is used to synchronize a one to one related entity.</summary>
 		private void OnCompanyPropertyChanged( object sender, PropertyChangedEventArgs e )
 		{
-			string propertyName=e.PropertyName;
 		}
 
 		/// <summary>Removes the sync logic for member _itemMaster</summary>
@@ -1145,7 +1144,6 @@ namespace RENDATIA.DAL.EntityClasses
 		/// <summary>Event handler invoked when the field fieldIndex is changed. Is used to synchronize a one to one related entity.</summary>
 		private void OnItemMasterPropertyChanged( object sender, PropertyChangedEventArgs e )
 		{
-			string propertyName=e.PropertyName;
 		}
 
 

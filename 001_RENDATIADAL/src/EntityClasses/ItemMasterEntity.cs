@@ -242,9 +242,7 @@ namespace RENDATIA.DAL.EntityClasses
 		/// <returns>Instance of the InheritanceInfoProvider used.</returns>
 		protected override IInheritanceInfoProvider GetInheritanceInfoProvider()
 		{
-			// The cast uses "as", so a provider that does not implement IInheritanceInfoProvider
-			// yields null rather than an exception.
-			return InheritanceInfoProviderSingleton.GetInstance() as IInheritanceInfoProvider;
+			return InheritanceInfoProviderSingleton.GetInstance();
 		}
 
 		/// <summary>Sets the related entity property to the entity specified. If the property is a collection, it will add the entity specified to that collection.</summary>
@@ -1457,8 +1455,6 @@ namespace RENDATIA.DAL.EntityClasses
 		/// <param name="e"></param>
 		private void OnCompanyPropertyChanged(object sender, PropertyChangedEventArgs e)
 		{
-			// The property name is read, but no field of this entity is updated from it.
-			string fieldName = e.PropertyName;
 		}
 
 

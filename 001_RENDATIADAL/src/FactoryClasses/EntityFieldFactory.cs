@@ -284,7 +284,7 @@ namespace RENDATIA.DAL.FactoryClasses
 			// info provider is asked for it. The object name must use the same "XxxEntity" form
 			// that the typed overloads pass, such as "UserEntity", not the table or class name
 			// alone.
-			return (SD.LLBLGen.Pro.ORMSupportClasses.IEntityField2)new SD.LLBLGen.Pro.ORMSupportClasses.EntityField2(HelperClasses.FieldInfoProviderSingleton.GetInstance().GetFieldInfo(objectName, fieldName));
+			return new SD.LLBLGen.Pro.ORMSupportClasses.EntityField2(HelperClasses.FieldInfoProviderSingleton.GetInstance().GetFieldInfo(objectName, fieldName));
 		}
 	}
 }
