@@ -1265,7 +1265,7 @@ namespace RENDATIA.DAL.EntityClasses
 		/// <summary>Creates the customized relation objects for this entity instance.</summary>
 		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket GetRelationInfoItemMasterCollectionViaItemAttachment()
 		{
-			// The item-master collection is reached by six different link entities (attachment,
+			// The item-master collection is reached by seven different link entities (attachment,
 			// image, order detail, dimension, list, size, colour). The field name passed here
 			// selects which join chain is used.
 			SD.LLBLGen.Pro.ORMSupportClasses.IRelationPredicateBucket toReturn = new RelationPredicateBucket();
@@ -2382,8 +2382,8 @@ namespace RENDATIA.DAL.EntityClasses
 				// This getter also takes a fresh relation object from Relations, so the alias set
 				// next affects only this path.
 				IEntityRelation intermediateRelation = Relations.OrderHeaderEntityUsingCompanyId;
-				// Catalog is reached through the "OrderDetail_" alias and Customer through the
-				// "ShipTo_" alias. Each intermediate entity gets its own alias, so several
+				// Customer is reached here through the "OrderHeader_" alias. Each intermediate
+				// entity gets its own alias, so several
 				// many-to-many paths can be used in one fetch without their aliases clashing.
 				intermediateRelation.SetAliases(string.Empty, "OrderHeader_");
 				// This is the same Customer target as PrefetchPathCustomerCollectionViaShipTo, but
@@ -3314,7 +3314,7 @@ namespace RENDATIA.DAL.EntityClasses
 				if(_itemMaster==null)
 				{
 					// Lazy creation. This is the only writable ItemMasterEntity collection on the
-					// company; the six ItemMaster "Via" collections are read-only.
+					// company; the seven ItemMaster "Via" collections are read-only.
 					_itemMaster = new RENDATIA.DAL.HelperClasses.EntityCollection<ItemMasterEntity>(SD.LLBLGen.Pro.ORMSupportClasses.EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.ItemMasterEntityFactory)));
 					// Registers this company as owner of added item masters.
 					_itemMaster.SetContainingEntityInfo(this, "Company");
@@ -3670,7 +3670,7 @@ namespace RENDATIA.DAL.EntityClasses
 			{
 				if(_itemMasterCollectionViaItemAttachment==null)
 				{
-					// This is one of six read-only ItemMasterEntity collections, each with its own
+					// This is one of seven read-only ItemMasterEntity collections, each with its own
 					// field and instance.
 					_itemMasterCollectionViaItemAttachment = new RENDATIA.DAL.HelperClasses.EntityCollection<ItemMasterEntity>(SD.LLBLGen.Pro.ORMSupportClasses.EntityFactoryCache2.GetEntityFactory(typeof(RENDATIA.DAL.FactoryClasses.ItemMasterEntityFactory)));
 					// Read-only at creation. Changes go through ItemAttachment entities.

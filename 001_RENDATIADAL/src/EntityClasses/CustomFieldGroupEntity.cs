@@ -496,7 +496,7 @@ namespace RENDATIA.DAL.EntityClasses
 		/// <summary> The FieldGroupCode property of the Entity CustomFieldGroup<br/><br/></summary>
 		public virtual System.String FieldGroupCode
 		{
-			// Passing true returns the field's value as read; this property is also the primary
+			// Passing true returns the type's default for a null value; this property is also the primary
 			// key used by the relation filters and prefetch paths.
 			get { return (System.String)GetValue((int)CustomFieldGroupFieldIndex.FieldGroupCode, true); }
 			set	{ SetValue((int)CustomFieldGroupFieldIndex.FieldGroupCode, value); }

@@ -1357,8 +1357,8 @@ namespace RENDATIA.DAL.EntityClasses
 		/// <summary> Gets / sets the value of the field ItemID. <br/><br/>
 		public virtual System.String ItemId
 		{
-			// The cast fails if the field holds no value of the expected type;
-			// TestCurrentFieldValueForNull checks for null first.
+			// A null value comes back as the type's default; TestCurrentFieldValueForNull tells
+			// the two apart.
 			get { return (System.String)GetValue((int)ItemListFieldIndex.ItemId, true); }
 			set	{ SetValue((int)ItemListFieldIndex.ItemId, value); }
 		}

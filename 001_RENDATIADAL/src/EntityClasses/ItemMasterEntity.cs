@@ -1918,8 +1918,7 @@ namespace RENDATIA.DAL.EntityClasses
 		/// <summary>The CatalogId property of the Entity ItemMaster<br/><br/></summary>
 		public virtual int CatalogId
 		{
-			// The cast unboxes to a plain int. Unboxing null throws, so this getter relies on the
-			// field holding a value.
+			// The cast unboxes to a plain int; a null value comes back as the type's default, 0.
 			get { return (int)GetValue((int)ItemMasterFieldIndex.CatalogId, true); }
 			set	{ SetValue((int)ItemMasterFieldIndex.CatalogId, value); }
 		}

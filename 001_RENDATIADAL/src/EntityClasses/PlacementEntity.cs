@@ -311,7 +311,7 @@ namespace RENDATIA.DAL.EntityClasses
 		public override List<IEntity2> GetDependentRelatedEntities()
 		{
 			List<IEntity2> toReturn = new List<IEntity2>();
-			// The company is reported in the dependent list, so a recursive save handles it after
+			// The company is reported in the dependent list, so a recursive save writes it before
 			// this entity. It is listed only when the reference is set.
 			if(_company != null)
 			{
@@ -480,8 +480,7 @@ namespace RENDATIA.DAL.EntityClasses
 		/// <returns>Ready to use TypeDefaultValueProvider</returns>
 		protected override ITypeDefaultValue CreateTypeDefaultValueProvider()
 		{
-			// Provides the default values used when new typed collections of this type are
-			// initialised.
+			// Provides the default value of each type, which GetValue returns for a null field.
 			return new TypeDefaultValue();
 		}
 
@@ -736,8 +735,8 @@ namespace RENDATIA.DAL.EntityClasses
 		/// <summary>The PlacementId property of the Entity Placement</summary>
 		public virtual System.Int32 PlacementId
 		{
-			// The true argument asks the base to return the current value. Casting a null value to
-			// Int32 would throw.
+			// The true argument asks the base to return the type's default for a null value, so
+			// the cast to Int32 does not meet null.
 			get { return (System.Int32)GetValue((int)PlacementFieldIndex.PlacementId, true); }
 			set	{ SetValue((int)PlacementFieldIndex.PlacementId, value); }
 		}

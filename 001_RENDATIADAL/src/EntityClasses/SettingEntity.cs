@@ -343,8 +343,7 @@ namespace RENDATIA.DAL.EntityClasses
 				// rebuild a link that is about to be removed.
 				info.AddValue("_industry", (!this.MarkedForDeletion?_industry:null));
 			}
-			// Called after this entity's own values are added; the order has to match the
-			// deserialization constructor's reads.
+			// Called after this entity's own values are added.
 			base.GetObjectData(info, context);
 		}
 

@@ -653,8 +653,8 @@ namespace RENDATIA.DAL.EntityClasses
 		/// <summary>Gets/sets the value of the OrderNumber property.<br/><br/></summary>
 		public virtual System.String OrderNumber
 		{
-			// The getter returns the current field value cast to the property type, so a field
-			// that holds no value fails on the cast for the Int32 and Decimal properties below.
+			// The getter returns the current field value cast to the property type; a field that
+			// holds no value gives the type's default.
 			get { return (System.String)GetValue((int)TempOrderDesignFieldIndex.OrderNumber, true); }
 			set	{ SetValue((int)TempOrderDesignFieldIndex.OrderNumber, value); }
 		}

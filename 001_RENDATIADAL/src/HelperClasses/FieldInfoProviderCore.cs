@@ -455,7 +455,7 @@ namespace RENDATIA.DAL.HelperClasses
 			// NumberofDecimal is a Byte (0 to 255). Quantity storage keeps only 4 decimal places,
 			// so values above 4 cannot be honoured by OrderDetail.Quantity.
 			this.AddElementFieldInfo("SettingEntity", "NumberofDecimal", typeof(System.Byte), false, false, false, false,  (int)SettingFieldIndex.NumberofDecimal, 0, 0, 3);
-			// The Default* columns below are all nullable, while the primary mail columns above
+			// The Default* columns below but DefaultSmtp are nullable, while the primary mail columns above
 			// are required. A row must always carry the primary server details.
 			this.AddElementFieldInfo("SettingEntity", "DefaultSmtp", typeof(System.Boolean), false, false, false, false,  (int)SettingFieldIndex.DefaultSmtp, 0, 0, 0);
 			this.AddElementFieldInfo("SettingEntity", "DefaultMailServer", typeof(System.String), false, false, false, true,  (int)SettingFieldIndex.DefaultMailServer, 50, 0, 0);

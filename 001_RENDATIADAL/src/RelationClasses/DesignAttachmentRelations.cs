@@ -27,8 +27,8 @@ namespace RENDATIA.DAL.RelationClasses
 			get
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Company", false);
-				// This company id is the same field as the one used in the design join at line
-				// 295, so an attachment's company and its design's company are always the same
+				// This company id is the same field as the one used in the design join
+				// DesignEntityUsingDesignCodeCompanyId, so an attachment's company and its design's company are always the same
 				// value.
 				relation.AddEntityFieldPair(HelperClasses.CompanyFields.CompanyId, HelperClasses.DesignAttachmentFields.CompanyId);
 				relation.InheritanceInfoPkSideEntity = HelperClasses.InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("CompanyEntity", false);

@@ -35,7 +35,7 @@ namespace RENDATIA.DAL.RelationClasses
 			{
 				// A new EntityRelation is built on every get, so callers can change or alias the
 				// one they receive without affecting other callers. "Company" is the name of the
-				// related navigator, and false marks this relation as not weak.
+				// related navigator, and false says DesignImage, the start entity, is not the primary key side.
 				IEntityRelation toReturn = new EntityRelation(RelationType.ManyToOne, "Company", false);
 				// The primary-key side field (Company.CompanyId) goes first and the foreign-key
 				// side field (DesignImage.CompanyId) second.

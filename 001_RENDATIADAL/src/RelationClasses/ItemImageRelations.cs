@@ -32,8 +32,8 @@ namespace RENDATIA.DAL.RelationClasses
 		{
 			get
 			{
-				// The last argument is false, so this relation is not weak; ItemImage is the many
-				// side and Company is the one side.
+				// The last argument is false: ItemImage, the start entity, is not the primary key
+				// side; it is the many side and Company is the one side.
 				IEntityRelation relation = new EntityRelation(RelationType.ManyToOne, "Company", false);
 				// The Company primary key comes first and the ItemImage foreign key second;
 				// swapping them would reverse the join direction.

@@ -35,8 +35,7 @@ namespace RENDATIA.DAL.RelationClasses
 		{
 			get	
 			{
-				// The false flag means the relation is not mapped to a navigator on the Company
-				// side.
+				// The false flag means OrderDesign, the start entity, is not the primary key side.
 				IEntityRelation relation =  new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Company", false);
 				// Each pair puts the primary key side field first and the OrderDesign foreign key
 				// field second.

@@ -43,7 +43,7 @@ namespace RENDATIA.DAL.RelationClasses
 			get
 			{
 				// The third argument is true here and false in every many-to-one relation below,
-				// matching the order detail being passed as the PK side at line 46.
+				// matching the order detail being passed as the PK side.
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "OrderDesign", true);
 				// In this relation the order detail fields come first in each pair, which is the
 				// reverse of the many-to-one relations below, where the related entity's field
@@ -73,9 +73,9 @@ namespace RENDATIA.DAL.RelationClasses
 			get
 			{
 				// The field pairs below put the catalog field first and the detail field second,
-				// and line 61 makes the catalog the PK side.
+				// and the inheritance info below makes the catalog the PK side.
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "Catalog", false);
-				// Catalog id is paired with company id at line 60, so the catalog key is the pair
+				// Catalog id is paired with company id, so the catalog key is the pair
 				// and not catalog id alone.
 				relation.AddEntityFieldPair(HelperClasses.CatalogFields.CatalogId, HelperClasses.OrderDetailFields.CatalogId);
 				relation.AddEntityFieldPair(HelperClasses.CatalogFields.CompanyId, HelperClasses.OrderDetailFields.CompanyId);
@@ -200,8 +200,9 @@ namespace RENDATIA.DAL.RelationClasses
 			get
 			{
 				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.ManyToOne, "OrderHeader", false);
-				// Order number and company id together form the header key; the design relation at
-				// line 39 reuses both of them along with the variant fields.
+				// Order number and company id together form the header key; the design relation
+				// OrderDesignEntityUsingOrderNumberItemIdColorIdSizeIdDimensionIdCatalogIdCompanyId
+				// reuses both of them along with the variant fields.
 				relation.AddEntityFieldPair(HelperClasses.OrderHeaderFields.OrderNumber, HelperClasses.OrderDetailFields.OrderNumber);
 				relation.AddEntityFieldPair(HelperClasses.OrderHeaderFields.CompanyId, HelperClasses.OrderDetailFields.CompanyId);
 				relation.InheritanceInfoPkSideEntity = HelperClasses.InheritanceInfoProviderSingleton.GetInstance().GetInheritanceInfo("OrderHeaderEntity", false);
