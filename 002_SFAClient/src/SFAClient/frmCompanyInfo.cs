@@ -357,7 +357,7 @@ namespace SFAClient
             object[] objArray;
             CompanyBLL nbll = new CompanyBLL();
             // The query filters on Available, so inactive companies are treated like missing ones.
-            CompanyEntity entity = (CompanyEntity) nbll.GetModel(x => ((x.CompanyId == this.GlobalCompanyID) && (x.Available == true)), null);
+            CompanyEntity entity = nbll.GetModel(x => ((x.CompanyId == this.GlobalCompanyID) && (x.Available == true)), null);
             if (entity != null)
             {
                 // Appends to the current title, e.g. "Şirket Bilgisi - Acme". Loading a second
@@ -365,8 +365,7 @@ namespace SFAClient
                 objArray = new object[] { this.Text, " - ", entity.CompanyName };
                 this.Text = string.Concat(objArray);
                 // The logo is decoded only when a blob exists. Otherwise picLogo stays empty.
-                bool flag1 = entity.Logo != null;
-                if (flag1)
+                if (entity.Logo != null)
                 {
                     ContextUtil.BLOBToImage(ref this.picLogo, entity.Logo);
                     // This runs after BLOBToImage because it works on the image already placed in
@@ -387,23 +386,17 @@ namespace SFAClient
                 // The country and city show their raw codes, not resolved names.
                 this.tbCountry.Text = this.tbCountry.Text + string.Format(" {0}", entity.CompanyCountry);
                 this.tbCity.Text = this.tbCity.Text + string.Format(" {0}", entity.CompanyCity);
-                RadLabel label1 = this.tbTaxCardNo;
-                objArray = new object[] { label1.Text, " ", entity.TaxCardNumber };
-                label1.Text = string.Concat(objArray);
-                RadLabel label2 = this.tbTaxPayerNo;
-                objArray = new object[] { label2.Text, " ", entity.TaxPayerNumber };
-                label2.Text = string.Concat(objArray);
-                RadLabel label3 = this.tbTaxOffice;
-                objArray = new object[] { label3.Text, " ", entity.TaxOffice };
-                label3.Text = string.Concat(objArray);
-                RadLabel label4 = this.tbWebSite;
-                objArray = new object[] { label4.Text, " ", entity.CompanyWebsite };
-                label4.Text = string.Concat(objArray);
-                RadLabel label10 = this.lbBusinessInfo;
-                objArray = new object[] { label10.Text, " ", entity.BusinessInfo };
-                label10.Text = string.Concat(objArray);
-                bool flag2 = entity.AttachmentPath != null;
-                if (flag2)
+                objArray = new object[] { this.tbTaxCardNo.Text, " ", entity.TaxCardNumber };
+                this.tbTaxCardNo.Text = string.Concat(objArray);
+                objArray = new object[] { this.tbTaxPayerNo.Text, " ", entity.TaxPayerNumber };
+                this.tbTaxPayerNo.Text = string.Concat(objArray);
+                objArray = new object[] { this.tbTaxOffice.Text, " ", entity.TaxOffice };
+                this.tbTaxOffice.Text = string.Concat(objArray);
+                objArray = new object[] { this.tbWebSite.Text, " ", entity.CompanyWebsite };
+                this.tbWebSite.Text = string.Concat(objArray);
+                objArray = new object[] { this.lbBusinessInfo.Text, " ", entity.BusinessInfo };
+                this.lbBusinessInfo.Text = string.Concat(objArray);
+                if (entity.AttachmentPath != null)
                 {
                     this.GlobalAttacmentPath = entity.AttachmentPath;
                 }

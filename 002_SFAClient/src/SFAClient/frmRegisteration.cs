@@ -127,17 +127,11 @@ public string HardwareId;
 	
 	public bool IsValidEmail(string strIn)
 	{
-		bool tempIsValidEmail = false;
-		
-		tempIsValidEmail = Regex.IsMatch(strIn ?? string.Empty, @"^[^@\s]+@[^@\s]+\.[^@\s]+$");
-		
-		return tempIsValidEmail;
+		return Regex.IsMatch(strIn ?? string.Empty, @"^[^@\s]+@[^@\s]+\.[^@\s]+$");
 	}
 	
 	private bool IsValid()
 	{
-		bool tempIsValid = false;
-		
 		foreach (Control Ctrl in RENDATIA.DAL.GeneralFunctions.IsBlankControls(this, new string[] {"Form"}))
 		{
 			RadMessageBox.Show(this, "Please enter " + Ctrl.Tag, "Sale, please...", MessageBoxButtons.OK, RadMessageIcon.Exclamation);
@@ -145,19 +139,17 @@ public string HardwareId;
 			{
 				((RadTextBox) Ctrl).SelectAll();
 			}
-			return tempIsValid;
+			return false;
 		}
 		
 		if (!IsValidEmail(this.txtEmail.Text))
 		{
 			RadMessageBox.Show(this, "Invalid email address!", "Save, please...", MessageBoxButtons.OK, RadMessageIcon.Exclamation);
 			this.txtEmail.SelectAll();
-			return tempIsValid;
+			return false;
 		}
 		
-		tempIsValid = true;
-		
-		return tempIsValid;
+		return true;
 	}
 	
 }
