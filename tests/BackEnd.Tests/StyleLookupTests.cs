@@ -65,6 +65,15 @@ namespace BackEnd.Tests
             return grid.Rows.Select(r => r.Cells["StyleName"].Value.ToString()).ToList();
         }
 
+        /// <summary>Opens the lookup of the catalogue's styles of the industry and lets it load.</summary>
+        private static frmStyleLookup ShowLookup(int catalogId, string industryCode)
+        {
+            var lookup = new frmStyleLookup(catalogId, industryCode);
+            lookup.Show();
+            Ui.DoEvents();
+            return lookup;
+        }
+
         /// <summary>Double-clicks the row's style cell the way a user does: the click makes it the current cell.</summary>
         private static void DoubleClickRow(RadGridView grid, int rowIndex)
         {
@@ -113,10 +122,8 @@ namespace BackEnd.Tests
             {
                 CompanyEntity company;
                 CatalogEntity[] catalogues = Seed(db, out company);
-                using (var lookup = new frmStyleLookup(catalogues[0].CatalogId, "APP"))
+                using (var lookup = ShowLookup(catalogues[0].CatalogId, "APP"))
                 {
-                    lookup.Show();
-                    Ui.DoEvents();
                     Ui.Field<RadComboBox>(lookup, "RadComboBoxStyles").SelectedIndex = 2;
                     // OK disposes the lookup; its grid still holds the rows while the window goes.
                     object picked = null;
@@ -137,10 +144,8 @@ namespace BackEnd.Tests
                 CompanyEntity company;
                 CatalogEntity[] catalogues = Seed(db, out company);
                 AddStyle("Tie", "O'B", catalogues[1].CatalogId);
-                using (var lookup = new frmStyleLookup(catalogues[1].CatalogId, "O'B"))
+                using (var lookup = ShowLookup(catalogues[1].CatalogId, "O'B"))
                 {
-                    lookup.Show();
-                    Ui.DoEvents();
 
                     Assert.Equal("Style Lookup", lookup.Text);
                     Assert.Equal(new[] { "Tie" }, GridStyles(lookup));
@@ -155,10 +160,8 @@ namespace BackEnd.Tests
             {
                 CompanyEntity company;
                 CatalogEntity[] catalogues = Seed(db, out company);
-                using (var lookup = new frmStyleLookup(catalogues[0].CatalogId, "APP"))
+                using (var lookup = ShowLookup(catalogues[0].CatalogId, "APP"))
                 {
-                    lookup.Show();
-                    Ui.DoEvents();
                     var grid = Ui.Field<RadGridView>(lookup, "_gridStyle");
 
                     Ui.Call(lookup, "_gridStyle_CellClick", grid, new GridViewCellEventArgs(-1, grid.Columns["StyleName"].Index));
