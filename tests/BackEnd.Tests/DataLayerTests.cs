@@ -249,5 +249,38 @@ namespace BackEnd.Tests
                 Assert.False(company.IsDirty);
             }
         }
+
+        [Fact]
+        public void OrderLineSavesItsDesignsAndTheirPrefetchAttachesIt()
+        {
+            using (var db = new TestDatabase())
+            {
+                var detail = new OrderDetailEntity { OrderNumber = "SO-1", ItemId = "CAP", ColorId = 2, SizeId = 3, DimensionId = 4, CatalogId = 5, CompanyId = 6, Quantity = 10 };
+                foreach (string code in new[] { "D1", "D2" })
+                {
+                    new OrderDesignEntity { DesignCode = code, PlacementId = 1 }.OrderDetail = detail;
+                }
+                using (var adapter = db.Adapter())
+                {
+                    adapter.SaveEntity(detail);
+                }
+                Assert.Equal(2, detail.OrderDesign.Count);
+
+                var designs = new EntityCollection<OrderDesignEntity>(new OrderDesignEntityFactory());
+                var path = new PrefetchPath2((int)EntityType.OrderDesignEntity);
+                path.Add(OrderDesignEntity.PrefetchPathOrderDetail);
+                using (var adapter = db.Adapter())
+                {
+                    adapter.FetchEntityCollection(designs, null, 0, null, path);
+                }
+                Assert.Equal(new[] { "D1", "D2" }, designs.Select(d => d.DesignCode).OrderBy(c => c));
+                Assert.All(designs, d =>
+                {
+                    Assert.Equal(new object[] { "SO-1", "CAP", 2, 3, 4, 5, 6 }, new object[] { d.OrderNumber, d.ItemId, d.ColorId, d.SizeId, d.DimensionId, d.CatalogId, d.CompanyId });
+                    Assert.Equal(10m, d.OrderDetail.Quantity);
+                });
+                Assert.Same(designs[0].OrderDetail, designs[1].OrderDetail);
+            }
+        }
     }
 }

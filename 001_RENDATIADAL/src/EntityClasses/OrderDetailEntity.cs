@@ -123,7 +123,7 @@ namespace RENDATIA.DAL.EntityClasses
 		private ItemMasterEntity _itemMaster;
 		private ItemSizeEntity _itemSize;
 		private OrderHeaderEntity _orderHeader;
-		private OrderDesignEntity _orderDesign;
+		private EntityCollection<OrderDesignEntity> _orderDesign;
 		#endregion
 
 		#region Constructors
@@ -190,11 +190,7 @@ namespace RENDATIA.DAL.EntityClasses
 				{
 					_orderHeader.AfterSave+=new EventHandler(OnEntityAfterSave);
 				}
-				_orderDesign = (OrderDesignEntity)info.GetValue("_orderDesign", typeof(OrderDesignEntity));
-				if(_orderDesign!=null)
-				{
-					_orderDesign.AfterSave+=new EventHandler(OnEntityAfterSave);
-				}
+				_orderDesign = (EntityCollection<OrderDesignEntity>)info.GetValue("_orderDesign", typeof(EntityCollection<OrderDesignEntity>));
 				base.FixupDeserialization(FieldInfoProviderSingleton.GetInstance());
 			}
 		}
@@ -217,7 +213,7 @@ namespace RENDATIA.DAL.EntityClasses
 				info.AddValue("_itemMaster", (!this.MarkedForDeletion?_itemMaster:null));
 				info.AddValue("_itemSize", (!this.MarkedForDeletion?_itemSize:null));
 				info.AddValue("_orderHeader", (!this.MarkedForDeletion?_orderHeader:null));
-				info.AddValue("_orderDesign", (!this.MarkedForDeletion?_orderDesign:null));
+				info.AddValue("_orderDesign", ((_orderDesign!=null) && (_orderDesign.Count>0) && !this.MarkedForDeletion)?_orderDesign:null);
 			}
 			base.GetObjectData(info, context);
 		}
@@ -256,7 +252,7 @@ namespace RENDATIA.DAL.EntityClasses
 					this.OrderHeader = (OrderHeaderEntity)entity;
 					break;
 				case "OrderDesign":
-					this.OrderDesign = (OrderDesignEntity)entity;
+					this.OrderDesign.Add((OrderDesignEntity)entity);
 					break;
 				default:
 					break;
@@ -296,7 +292,7 @@ namespace RENDATIA.DAL.EntityClasses
 					SetupSyncOrderHeader(relatedEntity);
 					break;
 				case "OrderDesign":
-					SetupSyncOrderDesign(relatedEntity);
+					this.OrderDesign.Add((OrderDesignEntity)relatedEntity);
 					break;
 				default:
 					break;
@@ -337,7 +333,7 @@ namespace RENDATIA.DAL.EntityClasses
 					DesetupSyncOrderHeader(false, true);
 					break;
 				case "OrderDesign":
-					DesetupSyncOrderDesign(false, true);
+					base.PerformRelatedEntityRemoval(this.OrderDesign, relatedEntity, signalRelatedEntityManyToOne);
 					break;
 				default:
 					break;
@@ -665,41 +661,6 @@ namespace RENDATIA.DAL.EntityClasses
 			}
 		}
 
-		/// <summary>
-		/// Removes the sync logic for member _orderDesign
-		/// </summary>
-		/// <param name="signalRelatedEntity">If set to true, it will call the related entity's UnsetRelatedEntity method</param>
-		/// <param name="resetFKFields">if set to true it will also reset the FK fields pointing to the related entity</param>
-		private void DesetupSyncOrderDesign(bool signalRelatedEntity, bool resetFKFields)
-		{
-			PerformDesetupSyncRelatedEntity( _orderDesign, new PropertyChangedEventHandler( OnOrderDesignPropertyChanged ), "OrderDesign", OrderDetailEntity.Relations.OrderDesignEntityUsingOrderNumberItemIdColorIdSizeIdDimensionIdCatalogIdCompanyId, false, signalRelatedEntity, "OrderDetail", false, new int[] { (int)OrderDetailFieldIndex.OrderNumber, (int)OrderDetailFieldIndex.ItemId, (int)OrderDetailFieldIndex.ColorId, (int)OrderDetailFieldIndex.SizeId, (int)OrderDetailFieldIndex.DimensionId, (int)OrderDetailFieldIndex.CatalogId, (int)OrderDetailFieldIndex.CompanyId } );
-			_orderDesign = null;
-		}
-
-		/// <summary> setups the sync logic for member _orderDesign </summary>
-		/// <param name="relatedEntity">Instance to set as the related entity of type entityType</param>
-		private void SetupSyncOrderDesign(IEntity2 relatedEntity)
-		{
-			if(_orderDesign!=relatedEntity)
-			{		
-				DesetupSyncOrderDesign(true, true);
-				_orderDesign = (OrderDesignEntity)relatedEntity;
-				PerformSetupSyncRelatedEntity( _orderDesign, new PropertyChangedEventHandler( OnOrderDesignPropertyChanged ), "OrderDesign", OrderDetailEntity.Relations.OrderDesignEntityUsingOrderNumberItemIdColorIdSizeIdDimensionIdCatalogIdCompanyId, false, new string[] {  } );
-			}
-		}
-
-		/// <summary> Handles property changed events of related entities</summary>
-		/// <param name="sender">Object sending the event</param>
-		/// <param name="e">Event arguments sent with the event</param>
-		private void OnOrderDesignPropertyChanged( object sender, PropertyChangedEventArgs e )
-		{
-			switch(e.PropertyName)
-			{
-				default:
-					break;
-			}
-		}
-		
 		/// <summary>
 		/// Initializes the class members
 		/// </summary>
@@ -1104,40 +1065,18 @@ namespace RENDATIA.DAL.EntityClasses
 				}
 			}
 		}
-		/// <summary> Gets / sets related entity of type 'OrderDesignEntity' which has to be set using a fetch action earlier. If no related entity is set for this property, null is returned. This property is not visible in databound grids.<br/><br/></summary>
-		[Browsable(false)]
-		public virtual OrderDesignEntity OrderDesign
+		/// <summary> Gets the EntityCollection with the related entities of type 'OrderDesignEntity' which are related to this entity via a relation of type '1:n'. If the EntityCollection hasn't been fetched yet, the collection returned will be empty.</summary>
+		[TypeContainedAttribute(typeof(OrderDesignEntity))]
+		public virtual EntityCollection<OrderDesignEntity> OrderDesign
 		{
 			get
 			{
+				if(_orderDesign==null)
+				{
+					_orderDesign = new EntityCollection<OrderDesignEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OrderDesignEntityFactory)));
+					_orderDesign.SetContainingEntityInfo(this, "OrderDetail");
+				}
 				return _orderDesign;
-			}
-			set
-			{
-				if(IsDeserializing)
-				{
-					SetupSyncOrderDesign(value);
-					if((SerializationHelper.Optimization == SerializationOptimization.Fast) && (value!=null))
-					{
-						value.SetRelatedEntity(this, "OrderDetail");
-					}
-				}
-				else
-				{
-					if(value==null)
-					{
-						DesetupSyncOrderDesign(true, true);
-					}
-					else
-					{
-						if(_orderDesign != value)
-						{
-							IEntity2 relatedEntity = (IEntity2)value;
-							relatedEntity.SetRelatedEntity(this, "OrderDetail");
-							SetupSyncOrderDesign(relatedEntity);
-						}
-					}
-				}
 			}
 		}
 		/// <summary>Returns the inheritance hierarchy type of this entity.</summary>
@@ -1247,6 +1186,7 @@ namespace RENDATIA.DAL.EntityClasses
 		protected override void AddToMemberEntityCollectionsQueue(Queue<IEntityCollection2> collectionsQueue)
 		{
 			base.AddToMemberEntityCollectionsQueue(collectionsQueue);
+			collectionsQueue.Enqueue(_orderDesign);
 		}
 
 		/// <summary>Gets the member collections queue from the queue (base first)</summary>
@@ -1254,6 +1194,7 @@ namespace RENDATIA.DAL.EntityClasses
 		protected override void GetFromMemberEntityCollectionsQueue(Queue<IEntityCollection2> collectionsQueue)
 		{
 			base.GetFromMemberEntityCollectionsQueue(collectionsQueue);
+			_orderDesign = (EntityCollection<OrderDesignEntity>) collectionsQueue.Dequeue();
 		}
 
 		/// <summary>Gets the dependent related entities which depend on this entity to be saved first. (e.g. if Contains relation with other entity, the other
@@ -1264,10 +1205,6 @@ namespace RENDATIA.DAL.EntityClasses
 		public override List<IEntity2> GetDependingRelatedEntities()
 		{
 			List<IEntity2> toReturn = new List<IEntity2>();
-			if(_orderDesign!=null)
-			{
-				toReturn.Add(_orderDesign);
-			}
 			return toReturn;
 		}
 
@@ -1318,6 +1255,7 @@ namespace RENDATIA.DAL.EntityClasses
 		public override List<IEntityCollection2> GetMemberEntityCollections()
 		{
 			List<IEntityCollection2> toReturn = new List<IEntityCollection2>();
+			toReturn.Add(this.OrderDesign);
 			return toReturn;
 		}
 
@@ -1325,7 +1263,7 @@ namespace RENDATIA.DAL.EntityClasses
 		/// <returns>true if there is at least one relation with a non-default value, false otherwise.</returns>
 		protected override bool HasPopulatedMemberEntityCollections()
 		{
-			return base.HasPopulatedMemberEntityCollections();
+			return (_orderDesign != null) || base.HasPopulatedMemberEntityCollections();
 		}
 
 		/// <summary>Used by serialization process. Creates data structures to store members into which will be serialized.</summary>
@@ -1334,6 +1272,7 @@ namespace RENDATIA.DAL.EntityClasses
 		protected override void CreateMemberEntityCollectionsQueue(Queue<IEntityCollection2> collectionsQueue, Queue<bool> requiredQueue)
 		{
 			base.CreateMemberEntityCollectionsQueue(collectionsQueue, requiredQueue);
+			collectionsQueue.Enqueue(requiredQueue.Dequeue() ? new EntityCollection<OrderDesignEntity>(EntityFactoryCache2.GetEntityFactory(typeof(OrderDesignEntityFactory))) : null);
 		}
 
 		/// <summary>Gets all related data objects, stored by name. The name is the field name mapped onto the relation for that particular data element.</summary>

@@ -31,14 +31,14 @@ namespace RENDATIA.DAL.RelationClasses
 		}
 
 
-		/// <summary>Returns a new IEntityRelation object, between ItemColorEntity and ItemListEntity over the 1:1 relation they have, using the relation between the fields: ItemColor.ColorId - ItemList.ColorId</summary>
+		/// <summary>Returns a new IEntityRelation object, between ItemColorEntity and ItemListEntity over the 1:n relation they have, using the relation between the fields: ItemColor.ColorId - ItemList.ColorId</summary>
 		public virtual IEntityRelation ItemListEntityUsingColorIdItemIdCatalogIdCompanyId
 		{
 			get
 			{
 				// ItemColor is the primary-key side here and the flag is true. The many-to-one
 				// relations below pass false, where ItemColor is the foreign-key side.
-				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "ItemList", true);
+				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "ItemList", true);
 
 				// The four field pairs together form one composite key. Dropping a pair would
 				// match rows that share a ColorId but differ in item, catalog or company. The
@@ -57,14 +57,14 @@ namespace RENDATIA.DAL.RelationClasses
 			}
 		}
 		
-		/// <summary>Returns a new IEntityRelation object, between ItemColorEntity and OrderDetailEntity over the 1:1 relation they have, using the relation between the fields: ItemColor.ColorId - OrderDetail.ColorId</summary>
+		/// <summary>Returns a new IEntityRelation object, between ItemColorEntity and OrderDetailEntity over the 1:n relation they have, using the relation between the fields: ItemColor.ColorId - OrderDetail.ColorId</summary>
 		public virtual IEntityRelation OrderDetailEntityUsingColorIdItemIdCatalogIdCompanyId
 		{
 			get
 			{
 				// This uses the same four-field composite key as the ItemList relation, with
 				// ItemColor again on the primary-key side.
-				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "OrderDetail", true);
+				IEntityRelation relation = new EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "OrderDetail", true);
 
 				relation.AddEntityFieldPair(ItemColorFields.ColorId, OrderDetailFields.ColorId);
 				relation.AddEntityFieldPair(ItemColorFields.ItemId, OrderDetailFields.ItemId);

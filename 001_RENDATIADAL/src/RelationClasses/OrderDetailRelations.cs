@@ -15,8 +15,8 @@ namespace RENDATIA.DAL.RelationClasses
 			// The list is rebuilt on every call, and each property below returns a fresh relation
 			// object, so callers may change what they get without touching another caller's copy.
 			System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation> relations = new System.Collections.Generic.List<SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation>();
-			// The order design link is the only 1:1 relation here, and it matches on all seven key
-			// fields, so a detail line has at most one design row for its exact item variant.
+			// The order design link is the only 1:n relation here, and it matches on all seven key
+			// fields, so each design row belongs to one detail line for its exact item variant.
 			relations.Add(this.OrderDesignEntityUsingOrderNumberItemIdColorIdSizeIdDimensionIdCatalogIdCompanyId);
 			relations.Add(this.CatalogEntityUsingCatalogIdCompanyId);
 			relations.Add(this.CompanyEntityUsingCompanyId);
@@ -37,14 +37,14 @@ namespace RENDATIA.DAL.RelationClasses
 			return relations;
 		}
 		
-		/// <summary>Returns a new IEntityRelation object, between OrderDetailEntity and OrderDesignEntity over the 1:1 relation they have, using the relation between the fields: OrderDetail.OrderNumber - OrderDesign.OrderNumber, OrderDetail.ItemId - OrderDesign.ItemId, OrderDetail.ColorId - OrderDesign.ColorId, OrderDetail.SizeId - OrderDesign.SizeId, OrderDetail.DimensionId - OrderDesign.DimensionId, OrderDetail.CatalogId - OrderDesign.CatalogId, OrderDetail.CompanyId - OrderDesign.CompanyId</summary>
+		/// <summary>Returns a new IEntityRelation object, between OrderDetailEntity and OrderDesignEntity over the 1:n relation they have, using the relation between the fields: OrderDetail.OrderNumber - OrderDesign.OrderNumber, OrderDetail.ItemId - OrderDesign.ItemId, OrderDetail.ColorId - OrderDesign.ColorId, OrderDetail.SizeId - OrderDesign.SizeId, OrderDetail.DimensionId - OrderDesign.DimensionId, OrderDetail.CatalogId - OrderDesign.CatalogId, OrderDetail.CompanyId - OrderDesign.CompanyId</summary>
 		public virtual SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation OrderDesignEntityUsingOrderNumberItemIdColorIdSizeIdDimensionIdCatalogIdCompanyId
 		{
 			get
 			{
 				// The third argument is true here and false in every many-to-one relation below,
 				// matching the order detail being passed as the PK side.
-				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToOne, "OrderDesign", true);
+				SD.LLBLGen.Pro.ORMSupportClasses.IEntityRelation relation = new SD.LLBLGen.Pro.ORMSupportClasses.EntityRelation(SD.LLBLGen.Pro.ORMSupportClasses.RelationType.OneToMany, "OrderDesign", true);
 				// In this relation the order detail fields come first in each pair, which is the
 				// reverse of the many-to-one relations below, where the related entity's field
 				// comes first.
