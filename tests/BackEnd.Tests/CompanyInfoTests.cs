@@ -43,6 +43,8 @@ namespace BackEnd.Tests
                 CompanyAddress2 = "Suite 2",
                 CompanyPostalCode = "34000",
                 CompanyPhone = "555-0100",
+                CompanyFax = "555-0101",
+                CompanyContactMobile = "555-0102",
                 CompanyCountry = "TR",
                 CompanyCity = "IST",
                 TaxCardNumber = "TC-1",
@@ -91,6 +93,8 @@ namespace BackEnd.Tests
                 Assert.Equal("Adress 2 : Suite 2", LabelText(info, "tbAddress2"));
                 Assert.Equal("Posta Kodu : 34000", LabelText(info, "tbZipCode"));
                 Assert.Equal("Telefon : 555-0100", LabelText(info, "tbPhone"));
+                Assert.Equal("Fax : 555-0101", LabelText(info, "tbFax"));
+                Assert.Equal("Cep : 555-0102", LabelText(info, "tbMobile"));
                 Assert.Equal("Ülke : TR", LabelText(info, "tbCountry"));
                 Assert.Equal("Şehir : IST", LabelText(info, "tbCity"));
                 Assert.Equal("Vergi Numarası : TC-1", LabelText(info, "tbTaxCardNo"));

@@ -24,6 +24,32 @@ namespace BackEnd.Tests
             }
         }
 
+        private static ShipToEntity SeedShipTo(TestDatabase db, CustomerEntity customer)
+        {
+            var shipTo = new ShipToEntity
+            {
+                CustomerId = customer.CustomerId,
+                CompanyId = customer.CompanyId,
+                ShipToCode = "ST-7",
+                ShipToName = "Warehouse",
+                ShipToAddress1 = "1 Quay",
+                ShipToAddress2 = "Unit 3",
+                ShipToCity = "Hull",
+                ShipToProvince = "East Riding",
+                ShipToPostalCode = "HU1 1AA",
+                ShipToCountry = "UK",
+                ShipToEmail = "quay@corner.example",
+                ShipToContact = "Ann",
+                AccountNumber = "AC-9",
+                ShippingReference = "ref@corner.example",
+                ShippingMethod = "Courier",
+                Active = true
+            };
+            using (var adapter = db.Adapter())
+                adapter.SaveEntity(shipTo);
+            return shipTo;
+        }
+
         private static EntityCollection<ShipToEntity> StoredShipTos(TestDatabase db)
         {
             var shipTos = new EntityCollection<ShipToEntity>(new ShipToEntityFactory());
@@ -119,27 +145,7 @@ namespace BackEnd.Tests
             using (var db = new TestDatabase())
             {
                 var customer = SeedCustomer(db);
-                var shipTo = new ShipToEntity
-                {
-                    CustomerId = customer.CustomerId,
-                    CompanyId = customer.CompanyId,
-                    ShipToCode = "ST-7",
-                    ShipToName = "Warehouse",
-                    ShipToAddress1 = "1 Quay",
-                    ShipToAddress2 = "Unit 3",
-                    ShipToCity = "Hull",
-                    ShipToProvince = "East Riding",
-                    ShipToPostalCode = "HU1 1AA",
-                    ShipToCountry = "UK",
-                    ShipToEmail = "quay@corner.example",
-                    ShipToContact = "Ann",
-                    AccountNumber = "AC-9",
-                    ShippingReference = "ref@corner.example",
-                    ShippingMethod = "Courier",
-                    Active = true
-                };
-                using (var adapter = db.Adapter())
-                    adapter.SaveEntity(shipTo);
+                ShipToEntity shipTo = SeedShipTo(db, customer);
 
                 using (var form = new frmShipTo(customer.CustomerId, customer.CompanyId, "Contoso SFA", shipTo.ShipToId))
                 {
@@ -165,6 +171,29 @@ namespace BackEnd.Tests
                 Assert.Equal(shipTo.ShipToId, saved.ShipToId);
                 Assert.Equal("York", saved.ShipToCity);
                 Assert.Equal("1 Quay", saved.ShipToAddress1);
+            }
+        }
+
+        [Fact]
+        public void CancelClosesAnUnchangedShipToAndAsksWhenAFieldChanged()
+        {
+            using (var db = new TestDatabase())
+            {
+                var customer = SeedCustomer(db);
+                ShipToEntity shipTo = SeedShipTo(db, customer);
+                foreach (bool changed in new[] { false, true })
+                {
+                    using (var form = new frmShipTo(customer.CustomerId, customer.CompanyId, "Contoso SFA", shipTo.ShipToId))
+                    {
+                        form.Show();
+                        if (changed)
+                            Type(form, "City", "York");
+                        var messages = Ui.ClosingMessageBoxes(() => Ui.Call(form, "btnCancel_Click", form, EventArgs.Empty));
+
+                        Assert.Equal(changed, messages.Any(m => m.Contains("You haven't finished editing this form yet")));
+                        Assert.Equal(!changed, form.IsDisposed);
+                    }
+                }
             }
         }
 

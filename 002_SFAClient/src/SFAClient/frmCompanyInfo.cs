@@ -383,6 +383,8 @@ namespace SFAClient
                 this.tbAddress2.Text = this.tbAddress2.Text + string.Format(" {0}", entity.CompanyAddress2);
                 this.tbZipCode.Text = this.tbZipCode.Text + string.Format(" {0}", entity.CompanyPostalCode);
                 this.tbPhone.Text = this.tbPhone.Text + string.Format(" {0}", entity.CompanyPhone);
+                this.tbFax.Text = this.tbFax.Text + string.Format(" {0}", entity.CompanyFax);
+                this.tbMobile.Text = this.tbMobile.Text + string.Format(" {0}", entity.CompanyContactMobile);
                 // The country and city show their raw codes, not resolved names.
                 this.tbCountry.Text = this.tbCountry.Text + string.Format(" {0}", entity.CompanyCountry);
                 this.tbCity.Text = this.tbCity.Text + string.Format(" {0}", entity.CompanyCity);

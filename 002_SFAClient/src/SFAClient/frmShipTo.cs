@@ -477,9 +477,9 @@ namespace SFAClient
             //Check Whether the Data is Edited or not before closing the form
 
             this.DialogResult = DialogResult.Cancel;
-            // When the form differs from the stored record it closes at once; the confirmation is
-            // shown only when nothing changed.
-            if (IsUpdated())
+            // When the form matches the stored record it closes at once; the confirmation is
+            // shown only when something changed.
+            if (!IsUpdated())
             {
                 this.Close();
                 return;
