@@ -164,12 +164,17 @@ namespace BackEnd.Tests
                     Assert.Equal("Courier", Ui.Field<RadComboBox>(form, "cmbShippingMethod").Text);
 
                     Type(form, "City", "York");
-                    Ui.Call(form, "btnOk_Click", form, EventArgs.Empty);
+                    Type(form, "shiptoAddress2", "");
+                    Type(form, "txtShipToReference", "PO-4711");
+                    Assert.Empty(Ui.ClosingMessageBoxes(() => Ui.Call(form, "btnOk_Click", form, EventArgs.Empty)));
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
                 }
 
                 var saved = StoredShipTos(db).Single();
                 Assert.Equal(shipTo.ShipToId, saved.ShipToId);
                 Assert.Equal("York", saved.ShipToCity);
+                Assert.Equal("", saved.ShipToAddress2);
+                Assert.Equal("PO-4711", saved.ShippingReference);
                 Assert.Equal("1 Quay", saved.ShipToAddress1);
             }
         }
@@ -180,6 +185,14 @@ namespace BackEnd.Tests
             using (var db = new TestDatabase())
             {
                 var customer = SeedCustomer(db);
+                using (var form = new frmShipTo(customer.CustomerId, customer.CompanyId, "Contoso SFA", 0))
+                {
+                    form.Show();
+                    Type(form, "txtShipToReference", "PO-4711");
+                    var messages = Ui.ClosingMessageBoxes(() => Ui.Call(form, "btnCancel_Click", form, EventArgs.Empty));
+
+                    Assert.Contains(messages, m => m.Contains("You haven't finished editing this form yet"));
+                }
                 ShipToEntity shipTo = SeedShipTo(db, customer);
                 foreach (bool changed in new[] { false, true })
                 {

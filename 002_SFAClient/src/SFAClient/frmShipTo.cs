@@ -195,9 +195,7 @@ namespace SFAClient
 
                 if (ShipToNameValidation())
                 {
-                    // The shipping reference goes through the same e-mail check, so it must be
-                    // blank or look like an address.
-                    if (IsValidEmail(this.Email1.Text) && IsValidEmail(this.Email2.Text) && IsValidEmail(txtShipToReference.Text))
+                    if (IsValidEmail(this.Email1.Text) && IsValidEmail(this.Email2.Text))
                     {
                         // Flag 2 updates the existing record, flag 1 creates one.
                         if (ShipToId != 0)
@@ -208,9 +206,12 @@ namespace SFAClient
                         {
                             msg = AddShipTo(1);
                         }
-                        // The dialog closes as OK whatever AddShipTo returns.
-                        this.DialogResult = DialogResult.OK;
-                        this.Close();
+                        // The dialog closes as OK only when the ship-to was saved.
+                        if (msg != null)
+                        {
+                            this.DialogResult = DialogResult.OK;
+                            this.Close();
+                        }
                     }
                 }
             }
@@ -248,7 +249,7 @@ namespace SFAClient
                 if (!Regex.IsMatch(strEmailValidate, @"^\w+([-+.']\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$"))
                 {
                     RadMessageBox.Show("Please Enter Valid Email ','(comma) should be used to separate two email ids", "Contoso Ltd");
-                    // Focus always goes to Email1, even when Email2 or the reference failed.
+                    // Focus always goes to Email1, even when Email2 failed.
                     this.Email1.Focus();
                     IsEmailvalid = false;
                 }
@@ -268,10 +269,9 @@ namespace SFAClient
         private bool IsUpdated()
         {
             var customerShipTo = DataAccessLayer.GetCustomerShipTo(ShipToId);
-            // With no stored record and a blank reference the form counts as unchanged; with no
-            // record but a reference, the comparisons below read a null record.
-            if (customerShipTo == null && string.IsNullOrEmpty(txtShipToReference.Text))
-                return false;
+            // With no stored record the form counts as changed only when a reference was typed.
+            if (customerShipTo == null)
+                return !string.IsNullOrEmpty(txtShipToReference.Text);
 
             this.Opacity = .95;
             // Apostrophes are stripped before comparing, so text that differs only by quotes
@@ -327,19 +327,27 @@ namespace SFAClient
                 objCustomerShipTo.ShipToName = ShiptoNamelbl.Text.Trim().Replace("'", "");
             }
 
-            // Blank address, city, state and zip fields leave the entity's value untouched rather
-            // than clearing it.
+            // Blank address, city, state and zip fields are saved blank, so a cleared field is
+            // cleared in the stored record too.
             if (shiptoAddress1.Text.ToString().Trim() != string.Empty)
                 objCustomerShipTo.ShipToAddress1 = shiptoAddress1.Text.ToString().Trim();
+            else
+                objCustomerShipTo.ShipToAddress1 = "";
 
             if (shiptoAddress2.Text.ToString().Trim() != string.Empty)
                 objCustomerShipTo.ShipToAddress2 = shiptoAddress2.Text.ToString().Trim();
+            else
+                objCustomerShipTo.ShipToAddress2 = "";
 
             if (City.Text.Trim() != string.Empty)
                 objCustomerShipTo.ShipToCity = City.Text.Trim();
+            else
+                objCustomerShipTo.ShipToCity = "";
 
             if (State.Text.Trim() != string.Empty)
                 objCustomerShipTo.ShipToProvince = State.Text.Trim();
+            else
+                objCustomerShipTo.ShipToProvince = "";
 
             if (Country.Text.Trim() != string.Empty)
                 objCustomerShipTo.ShipToCountry = Country.Text.Trim().Replace("'", "");
@@ -348,6 +356,8 @@ namespace SFAClient
 
             if (Zip.Text.Trim() != string.Empty)
                 objCustomerShipTo.ShipToPostalCode = Zip.Text.Trim();
+            else
+                objCustomerShipTo.ShipToPostalCode = "";
 
             if (Email1.Text.Trim() != string.Empty)
                 objCustomerShipTo.ShipToEmail = Email1.Text.Trim();
@@ -434,6 +444,8 @@ namespace SFAClient
 
             //Save the object
             bool isSaved = DataAccessLayer.SaveOrUpdateCustomerTO(objCustomerShipTo);
+            if (!isSaved)
+                return null;
 
             DataAccessLayer.UpdateReferenceFlag(ShipToId);
             // Id 0 is passed here and its Id becomes the return value and, for a new record, the
